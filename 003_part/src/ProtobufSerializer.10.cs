@@ -308,4 +308,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// Highest key in use is 243. The table covers 132 distinct numbers, from 112 to 243.
 		knownTypes.Add(typeof(OBWScrollBarDirection)		                    ,	243);		
      }
+
+    /// <summary>
+    /// The key of a listed type, or -1 for a type that is not listed.
+    /// </summary>
+    protected override int GetKeyImpl(System.Type type)
+    {
+        int key;
+        return knownTypes.TryGetValue(type, out key) ? key : -1;
+    }
 }

@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// Value-type fields are always written, even when false or zero. A reader therefore always
 		// overwrites them, unlike the null-skipped references.
 		bool x_isHidden = valueOfInterst.isHidden;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(x_isHidden, dest);
 		global::TheWallData.Data.TimeData x_startDate = valueOfInterst.startDate;
 		if ((object)x_startDate != null)
@@ -151,7 +151,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Fixed32, dest);
 		global::ProtoBuf.ProtoWriter.WriteSingle(x_animDuration, dest);
 		bool x_ownCamera = valueOfInterst.ownCamera;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(x_ownCamera, dest);
 		string x_additionalPrefab = valueOfInterst.additionalPrefab;
 		if (x_additionalPrefab != null)
@@ -168,7 +168,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// WriteInt32 uses a plain varint, so a negative prio takes the full ten bytes, while 0 to
 		// 127 take one.
 		int x_prio = valueOfInterst.prio;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(x_prio, dest);
 		List<global::SolvaRexData.GameDataReference<global::TheWallData.Data.AdditionalPackageData>> x_requiredAdditionnalData = valueOfInterst.requiredAdditionnalData;
 		if (x_requiredAdditionnalData != null)
@@ -623,7 +623,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// notice.
 		if (valueOfInterst.GetType() != typeof(global::TheWallData.Data.GameAnimationData)) ThrowUnexpectedSubtype(typeof(global::TheWallData.Data.GameAnimationData), valueOfInterst.GetType());
 		global::TheWallData.Data.GameAnimationType animType = valueOfInterst.animationType;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// The enum is mapped explicitly to fixed wire values 0 to 12 instead of being cast.
 		// Renumbering or reordering the enum members does not change the data as long as this
 		// table and the one in the reader stay paired. A newly added member must be added to both

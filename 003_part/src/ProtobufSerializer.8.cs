@@ -22,134 +22,129 @@ public sealed partial class ProtobufSerializer : TypeModel
         // members ever shared a number, the duplicate case labels would stop compilation.
         switch (number)
         {
-            case (int)TheWallData.Data.BattleTarget.CenterEnemy:
+            case (int)TheWallData.Data.BattleTarget.HERO:
                 {
-                    result = TheWallData.Data.BattleTarget.CenterEnemy;
+                    result = TheWallData.Data.BattleTarget.HERO;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.TopLeftEnemy:
+            case (int)TheWallData.Data.BattleTarget.BEAST:
                 {
-                    result = TheWallData.Data.BattleTarget.TopLeftEnemy;
+                    result = TheWallData.Data.BattleTarget.BEAST;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.BottomLeftEnemy:
+            case (int)TheWallData.Data.BattleTarget.HERO_AND_BEAST:
                 {
-                    result = TheWallData.Data.BattleTarget.BottomLeftEnemy;
+                    result = TheWallData.Data.BattleTarget.HERO_AND_BEAST;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.BottomEnemy:
+            case (int)TheWallData.Data.BattleTarget.LEGION:
                 {
-                    result = TheWallData.Data.BattleTarget.BottomEnemy;
+                    result = TheWallData.Data.BattleTarget.LEGION;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.TopEnemy:
+            case (int)TheWallData.Data.BattleTarget.LEGION_RANDOM_ROW:
                 {
-                    result = TheWallData.Data.BattleTarget.TopEnemy;
+                    result = TheWallData.Data.BattleTarget.LEGION_RANDOM_ROW;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.TopRightEnemy:
+            case (int)TheWallData.Data.BattleTarget.LEGION_SAME_ROW:
                 {
-                    result = TheWallData.Data.BattleTarget.TopRightEnemy;
+                    result = TheWallData.Data.BattleTarget.LEGION_SAME_ROW;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.BottomRightEnemy:
+            case (int)TheWallData.Data.BattleTarget.LEGION_SAME_ROW_AND_BEAST:
                 {
-                    result = TheWallData.Data.BattleTarget.BottomRightEnemy;
+                    result = TheWallData.Data.BattleTarget.LEGION_SAME_ROW_AND_BEAST;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.Random:
+            case (int)TheWallData.Data.BattleTarget.LEGION_LINE0:
                 {
-                    result = TheWallData.Data.BattleTarget.Random;
+                    result = TheWallData.Data.BattleTarget.LEGION_LINE0;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.Self:
+            case (int)TheWallData.Data.BattleTarget.LEGION_LINE1:
                 {
-                    result = TheWallData.Data.BattleTarget.Self;
+                    result = TheWallData.Data.BattleTarget.LEGION_LINE1;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.CenterAlly:
+            case (int)TheWallData.Data.BattleTarget.LEGION_LINE2:
                 {
-                    result = TheWallData.Data.BattleTarget.CenterAlly;
+                    result = TheWallData.Data.BattleTarget.LEGION_LINE2;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.TopLeftAlly:
+            case (int)TheWallData.Data.BattleTarget.LEGION_LINE3:
                 {
-                    result = TheWallData.Data.BattleTarget.TopLeftAlly;
+                    result = TheWallData.Data.BattleTarget.LEGION_LINE3;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.BottomLeftAlly:
+            case (int)TheWallData.Data.BattleTarget.LEGION_LINE4:
                 {
-                    result = TheWallData.Data.BattleTarget.BottomLeftAlly;
+                    result = TheWallData.Data.BattleTarget.LEGION_LINE4;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.BottomAlly:
+            case (int)TheWallData.Data.BattleTarget.LEGION_LINE5:
                 {
-                    result = TheWallData.Data.BattleTarget.BottomAlly;
+                    result = TheWallData.Data.BattleTarget.LEGION_LINE5;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.TopAlly:
+            case (int)TheWallData.Data.BattleTarget.LEGION_ROWINFRONT:
                 {
-                    result = TheWallData.Data.BattleTarget.TopAlly;
+                    result = TheWallData.Data.BattleTarget.LEGION_ROWINFRONT;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.TopRightAlly:
+            case (int)TheWallData.Data.BattleTarget.LEGION_FRONT:
                 {
-                    result = TheWallData.Data.BattleTarget.TopRightAlly;
+                    result = TheWallData.Data.BattleTarget.LEGION_FRONT;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.BottomRightAlly:
+            case (int)TheWallData.Data.BattleTarget.LEGION_BACK:
                 {
-                    result = TheWallData.Data.BattleTarget.BottomRightAlly;
+                    result = TheWallData.Data.BattleTarget.LEGION_BACK;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.AllEnemies:
+            case (int)TheWallData.Data.BattleTarget.LEGION_MAGE:
                 {
-                    result = TheWallData.Data.BattleTarget.AllEnemies;
+                    result = TheWallData.Data.BattleTarget.LEGION_MAGE;
                     break;
                 }
-            // The member name is kept exactly as declared in the enum, lower-case first letter
-            // included.
-            case (int)TheWallData.Data.BattleTarget.onlyUnit:
+            case (int)TheWallData.Data.BattleTarget.LEGION_ARCHER:
                 {
-                    result = TheWallData.Data.BattleTarget.onlyUnit;
+                    result = TheWallData.Data.BattleTarget.LEGION_ARCHER;
                     break;
                 }
-            // None sits in the middle of the list rather than first, so its number is whatever the
-            // enum declares, not necessarily zero. Do not assume that an absent or zero field
-            // means None.
-            case (int)TheWallData.Data.BattleTarget.None:
+            case (int)TheWallData.Data.BattleTarget.LEGION_TANK:
                 {
-                    result = TheWallData.Data.BattleTarget.None;
+                    result = TheWallData.Data.BattleTarget.LEGION_TANK;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.Field:
+            case (int)TheWallData.Data.BattleTarget.LEGION_SOLDIER:
                 {
-                    result = TheWallData.Data.BattleTarget.Field;
+                    result = TheWallData.Data.BattleTarget.LEGION_SOLDIER;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.Halfboard:
+            case (int)TheWallData.Data.BattleTarget.LEGION_HEALER:
                 {
-                    result = TheWallData.Data.BattleTarget.Halfboard;
+                    result = TheWallData.Data.BattleTarget.LEGION_HEALER;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.AllAllies:
+            case (int)TheWallData.Data.BattleTarget.LEGION_THIEF:
                 {
-                    result = TheWallData.Data.BattleTarget.AllAllies;
+                    result = TheWallData.Data.BattleTarget.LEGION_THIEF;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.OtherAllies:
+            case (int)TheWallData.Data.BattleTarget.LEGION_BRUTE:
                 {
-                    result = TheWallData.Data.BattleTarget.OtherAllies;
+                    result = TheWallData.Data.BattleTarget.LEGION_BRUTE;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.AllHeroes:
+            case (int)TheWallData.Data.BattleTarget.RANDOM:
                 {
-                    result = TheWallData.Data.BattleTarget.AllHeroes;
+                    result = TheWallData.Data.BattleTarget.RANDOM;
                     break;
                 }
-            case (int)TheWallData.Data.BattleTarget.AllPreworn:
+            case (int)TheWallData.Data.BattleTarget.ALL:
                 {
-                    result = TheWallData.Data.BattleTarget.AllPreworn;
+                    result = TheWallData.Data.BattleTarget.ALL;
                     break;
                 }
             // Any number with no member, including one written by a newer enum that added members,
@@ -180,66 +175,66 @@ public sealed partial class ProtobufSerializer : TypeModel
         // when the error is raised.
         switch (value)
         {
-            case TheWallData.Data.BattlePriorityTarget.Random:
+            case TheWallData.Data.BattlePriorityTarget.RANDOM:
                 {
                     // The cast writes the member's numeric value, not its name. Renaming is free,
                     // but renumbering is a format change.
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.Random, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.RANDOM, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.Self:
+            case TheWallData.Data.BattlePriorityTarget.RANDOM_ROW:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.Self, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.RANDOM_ROW, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.HighestHpEnemy:
+            case TheWallData.Data.BattlePriorityTarget.CLOSEST:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.HighestHpEnemy, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.CLOSEST, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.LowestHpEnemy:
+            case TheWallData.Data.BattlePriorityTarget.SAME_ROW_FRONT:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.LowestHpEnemy, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.SAME_ROW_FRONT, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.HighestAtkEnemy:
+            case TheWallData.Data.BattlePriorityTarget.SAME_ROW_BACK:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.HighestAtkEnemy, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.SAME_ROW_BACK, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.HighestDefEnemy:
+            case TheWallData.Data.BattlePriorityTarget.CENTER:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.HighestDefEnemy, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.CENTER, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.HighestHpAlly:
+            case TheWallData.Data.BattlePriorityTarget.SELF_GRIDPOSITION:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.HighestHpAlly, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.SELF_GRIDPOSITION, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.LowestHpAlly:
+            case TheWallData.Data.BattlePriorityTarget.SELF_GRIDPOSITION_MINUS_SELF:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.LowestHpAlly, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.SELF_GRIDPOSITION_MINUS_SELF, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.HighestAtkAlly:
+            case TheWallData.Data.BattlePriorityTarget.SAME_ROW:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.HighestAtkAlly, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.SAME_ROW, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.HighestDefAlly:
+            case TheWallData.Data.BattlePriorityTarget.SAME_COLUMN:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.HighestDefAlly, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.SAME_COLUMN, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.WeakestType:
+            case TheWallData.Data.BattlePriorityTarget.FRONT:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.WeakestType, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.FRONT, writer);
                     break;
                 }
-            case TheWallData.Data.BattlePriorityTarget.AllTypes:
+            case TheWallData.Data.BattlePriorityTarget.BACK:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.AllTypes, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.BattlePriorityTarget.BACK, writer);
                     break;
                 }
             // An undeclared value, including combined flags if the enum were ever used that way,
@@ -266,64 +261,64 @@ public sealed partial class ProtobufSerializer : TypeModel
         // each member.
         switch (number)
         {
-            case (int)TheWallData.Data.BattlePriorityTarget.Random:
+            case (int)TheWallData.Data.BattlePriorityTarget.RANDOM:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.Random;
+                    result = TheWallData.Data.BattlePriorityTarget.RANDOM;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.Self:
+            case (int)TheWallData.Data.BattlePriorityTarget.RANDOM_ROW:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.Self;
+                    result = TheWallData.Data.BattlePriorityTarget.RANDOM_ROW;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.HighestHpEnemy:
+            case (int)TheWallData.Data.BattlePriorityTarget.CLOSEST:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.HighestHpEnemy;
+                    result = TheWallData.Data.BattlePriorityTarget.CLOSEST;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.LowestHpEnemy:
+            case (int)TheWallData.Data.BattlePriorityTarget.SAME_ROW_FRONT:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.LowestHpEnemy;
+                    result = TheWallData.Data.BattlePriorityTarget.SAME_ROW_FRONT;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.HighestAtkEnemy:
+            case (int)TheWallData.Data.BattlePriorityTarget.SAME_ROW_BACK:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.HighestAtkEnemy;
+                    result = TheWallData.Data.BattlePriorityTarget.SAME_ROW_BACK;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.HighestDefEnemy:
+            case (int)TheWallData.Data.BattlePriorityTarget.CENTER:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.HighestDefEnemy;
+                    result = TheWallData.Data.BattlePriorityTarget.CENTER;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.HighestHpAlly:
+            case (int)TheWallData.Data.BattlePriorityTarget.SELF_GRIDPOSITION:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.HighestHpAlly;
+                    result = TheWallData.Data.BattlePriorityTarget.SELF_GRIDPOSITION;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.LowestHpAlly:
+            case (int)TheWallData.Data.BattlePriorityTarget.SELF_GRIDPOSITION_MINUS_SELF:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.LowestHpAlly;
+                    result = TheWallData.Data.BattlePriorityTarget.SELF_GRIDPOSITION_MINUS_SELF;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.HighestAtkAlly:
+            case (int)TheWallData.Data.BattlePriorityTarget.SAME_ROW:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.HighestAtkAlly;
+                    result = TheWallData.Data.BattlePriorityTarget.SAME_ROW;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.HighestDefAlly:
+            case (int)TheWallData.Data.BattlePriorityTarget.SAME_COLUMN:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.HighestDefAlly;
+                    result = TheWallData.Data.BattlePriorityTarget.SAME_COLUMN;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.WeakestType:
+            case (int)TheWallData.Data.BattlePriorityTarget.FRONT:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.WeakestType;
+                    result = TheWallData.Data.BattlePriorityTarget.FRONT;
                     break;
                 }
-            case (int)TheWallData.Data.BattlePriorityTarget.AllTypes:
+            case (int)TheWallData.Data.BattlePriorityTarget.BACK:
                 {
-                    result = TheWallData.Data.BattlePriorityTarget.AllTypes;
+                    result = TheWallData.Data.BattlePriorityTarget.BACK;
                     break;
                 }
             // Rejects numbers outside the known set. This covers data produced by an enum with
@@ -491,50 +486,49 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.Gold, writer);
                     break;
                 }
-            case TheWallData.Data.Currencies.Chakra:
+            case TheWallData.Data.Currencies.Diamonds:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.Chakra, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.Diamonds, writer);
                     break;
                 }
-            case TheWallData.Data.Currencies.RedHardCurrency:
+            case TheWallData.Data.Currencies.Upgrade:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.RedHardCurrency, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.Upgrade, writer);
                     break;
                 }
-            case TheWallData.Data.Currencies.BlueSoftCurrency:
+            case TheWallData.Data.Currencies.Point:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.BlueSoftCurrency, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.Point, writer);
                     break;
                 }
-            case TheWallData.Data.Currencies.WildStone:
+            case TheWallData.Data.Currencies.Nutrition:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.WildStone, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.Nutrition, writer);
                     break;
                 }
-            case TheWallData.Data.Currencies.YellowSoftCurrency:
+            case TheWallData.Data.Currencies.FreePoint:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.YellowSoftCurrency, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.FreePoint, writer);
                     break;
                 }
-            // The member name, suffix included, is used exactly as declared.
-            case TheWallData.Data.Currencies.FactionCurrency_1:
+            case TheWallData.Data.Currencies.vipPoint:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.FactionCurrency_1, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.vipPoint, writer);
                     break;
                 }
-            case TheWallData.Data.Currencies.PvpMoney:
+            case TheWallData.Data.Currencies.FreeTry:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.PvpMoney, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.FreeTry, writer);
                     break;
                 }
-            case TheWallData.Data.Currencies.TournamentCurrency:
+            case TheWallData.Data.Currencies.Random:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.TournamentCurrency, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.Random, writer);
                     break;
                 }
-            case TheWallData.Data.Currencies.GuildCurrency:
+            case TheWallData.Data.Currencies.Irrational:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.GuildCurrency, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.Currencies.Irrational, writer);
                     break;
                 }
             // A currency value with no member is refused here instead of being written as a raw
@@ -568,49 +562,49 @@ public sealed partial class ProtobufSerializer : TypeModel
                     result = TheWallData.Data.Currencies.Gold;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.Chakra:
+            case (int)TheWallData.Data.Currencies.Diamonds:
                 {
-                    result = TheWallData.Data.Currencies.Chakra;
+                    result = TheWallData.Data.Currencies.Diamonds;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.RedHardCurrency:
+            case (int)TheWallData.Data.Currencies.Upgrade:
                 {
-                    result = TheWallData.Data.Currencies.RedHardCurrency;
+                    result = TheWallData.Data.Currencies.Upgrade;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.BlueSoftCurrency:
+            case (int)TheWallData.Data.Currencies.Point:
                 {
-                    result = TheWallData.Data.Currencies.BlueSoftCurrency;
+                    result = TheWallData.Data.Currencies.Point;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.WildStone:
+            case (int)TheWallData.Data.Currencies.Nutrition:
                 {
-                    result = TheWallData.Data.Currencies.WildStone;
+                    result = TheWallData.Data.Currencies.Nutrition;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.YellowSoftCurrency:
+            case (int)TheWallData.Data.Currencies.FreePoint:
                 {
-                    result = TheWallData.Data.Currencies.YellowSoftCurrency;
+                    result = TheWallData.Data.Currencies.FreePoint;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.FactionCurrency_1:
+            case (int)TheWallData.Data.Currencies.vipPoint:
                 {
-                    result = TheWallData.Data.Currencies.FactionCurrency_1;
+                    result = TheWallData.Data.Currencies.vipPoint;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.PvpMoney:
+            case (int)TheWallData.Data.Currencies.FreeTry:
                 {
-                    result = TheWallData.Data.Currencies.PvpMoney;
+                    result = TheWallData.Data.Currencies.FreeTry;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.TournamentCurrency:
+            case (int)TheWallData.Data.Currencies.Random:
                 {
-                    result = TheWallData.Data.Currencies.TournamentCurrency;
+                    result = TheWallData.Data.Currencies.Random;
                     break;
                 }
-            case (int)TheWallData.Data.Currencies.GuildCurrency:
+            case (int)TheWallData.Data.Currencies.Irrational:
                 {
-                    result = TheWallData.Data.Currencies.GuildCurrency;
+                    result = TheWallData.Data.Currencies.Irrational;
                     break;
                 }
             // A currency number this build does not know stops decoding of the whole message.
@@ -631,74 +625,74 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case TheWallData.Data.GameAnimationType.Panning:
+            case TheWallData.Data.GameAnimationType.None:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Panning, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.None, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.Emitter:
+            case TheWallData.Data.GameAnimationType.Move:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Emitter, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Move, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.Grow:
+            case TheWallData.Data.GameAnimationType.Rotate:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Grow, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Rotate, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.DamageFlash:
+            case TheWallData.Data.GameAnimationType.Scale:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.DamageFlash, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Scale, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.FlyAtk:
+            case TheWallData.Data.GameAnimationType.Fade:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.FlyAtk, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Fade, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.BasicAttack:
+            case TheWallData.Data.GameAnimationType.MoveThenRotateThenMove:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.BasicAttack, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.MoveThenRotateThenMove, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.AbsorbAttack:
+            case TheWallData.Data.GameAnimationType.ScaleThenMove:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.AbsorbAttack, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.ScaleThenMove, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.HorizontalShake:
+            case TheWallData.Data.GameAnimationType.MoveThenRotate:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.HorizontalShake, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.MoveThenRotate, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.VerticalShake:
+            case TheWallData.Data.GameAnimationType.DRAFT_Slide:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.VerticalShake, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.DRAFT_Slide, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.Spin:
+            case TheWallData.Data.GameAnimationType.DRAFT_Expand:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Spin, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.DRAFT_Expand, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.BaseAnim:
+            case TheWallData.Data.GameAnimationType.DRAFT_MovementThenRotation:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.BaseAnim, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.DRAFT_MovementThenRotation, writer);
                     break;
                 }
-            case TheWallData.Data.GameAnimationType.Jump:
+            case TheWallData.Data.GameAnimationType.DRAFT_Bubble:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Jump, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.DRAFT_Bubble, writer);
                     break;
                 }
-            // Count is accepted and written like an ordinary member, so a stored Count value
+            // DRAFT_CameraShake is accepted and written like an ordinary member, so a stored value
             // round-trips unchanged.
-            case TheWallData.Data.GameAnimationType.Count:
+            case TheWallData.Data.GameAnimationType.DRAFT_CameraShake:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.Count, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GameAnimationType.DRAFT_CameraShake, writer);
                     break;
                 }
-            // Reached for any value without a case, including any number above Count produced by a
+            // Reached for any value without a case, including any number above DRAFT_CameraShake produced by a
             // cast.
             default:
                 {
@@ -708,7 +702,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
     }
     /// <summary>
-    /// Pairs with WriteGameAnimationType. Count is readable too, so data containing it decodes
+    /// Pairs with WriteGameAnimationType. DRAFT_CameraShake is readable too, so data containing it decodes
     /// without error.
     /// </summary>
     private static TheWallData.Data.GameAnimationType ReadGameAnimationType(TheWallData.Data.GameAnimationType value, ProtoReader reader)
@@ -718,70 +712,70 @@ public sealed partial class ProtobufSerializer : TypeModel
         int number = reader.ReadInt32();
         switch (number)
         {
-            case (int)TheWallData.Data.GameAnimationType.Panning:
+            case (int)TheWallData.Data.GameAnimationType.None:
                 {
-                    result = TheWallData.Data.GameAnimationType.Panning;
+                    result = TheWallData.Data.GameAnimationType.None;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.Emitter:
+            case (int)TheWallData.Data.GameAnimationType.Move:
                 {
-                    result = TheWallData.Data.GameAnimationType.Emitter;
+                    result = TheWallData.Data.GameAnimationType.Move;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.Grow:
+            case (int)TheWallData.Data.GameAnimationType.Rotate:
                 {
-                    result = TheWallData.Data.GameAnimationType.Grow;
+                    result = TheWallData.Data.GameAnimationType.Rotate;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.DamageFlash:
+            case (int)TheWallData.Data.GameAnimationType.Scale:
                 {
-                    result = TheWallData.Data.GameAnimationType.DamageFlash;
+                    result = TheWallData.Data.GameAnimationType.Scale;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.FlyAtk:
+            case (int)TheWallData.Data.GameAnimationType.Fade:
                 {
-                    result = TheWallData.Data.GameAnimationType.FlyAtk;
+                    result = TheWallData.Data.GameAnimationType.Fade;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.BasicAttack:
+            case (int)TheWallData.Data.GameAnimationType.MoveThenRotateThenMove:
                 {
-                    result = TheWallData.Data.GameAnimationType.BasicAttack;
+                    result = TheWallData.Data.GameAnimationType.MoveThenRotateThenMove;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.AbsorbAttack:
+            case (int)TheWallData.Data.GameAnimationType.ScaleThenMove:
                 {
-                    result = TheWallData.Data.GameAnimationType.AbsorbAttack;
+                    result = TheWallData.Data.GameAnimationType.ScaleThenMove;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.HorizontalShake:
+            case (int)TheWallData.Data.GameAnimationType.MoveThenRotate:
                 {
-                    result = TheWallData.Data.GameAnimationType.HorizontalShake;
+                    result = TheWallData.Data.GameAnimationType.MoveThenRotate;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.VerticalShake:
+            case (int)TheWallData.Data.GameAnimationType.DRAFT_Slide:
                 {
-                    result = TheWallData.Data.GameAnimationType.VerticalShake;
+                    result = TheWallData.Data.GameAnimationType.DRAFT_Slide;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.Spin:
+            case (int)TheWallData.Data.GameAnimationType.DRAFT_Expand:
                 {
-                    result = TheWallData.Data.GameAnimationType.Spin;
+                    result = TheWallData.Data.GameAnimationType.DRAFT_Expand;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.BaseAnim:
+            case (int)TheWallData.Data.GameAnimationType.DRAFT_MovementThenRotation:
                 {
-                    result = TheWallData.Data.GameAnimationType.BaseAnim;
+                    result = TheWallData.Data.GameAnimationType.DRAFT_MovementThenRotation;
                     break;
                 }
-            case (int)TheWallData.Data.GameAnimationType.Jump:
+            case (int)TheWallData.Data.GameAnimationType.DRAFT_Bubble:
                 {
-                    result = TheWallData.Data.GameAnimationType.Jump;
+                    result = TheWallData.Data.GameAnimationType.DRAFT_Bubble;
                     break;
                 }
-            // Count is matched by its own numeric value, just like the other members.
-            case (int)TheWallData.Data.GameAnimationType.Count:
+            // DRAFT_CameraShake is matched by its own numeric value, just like the other members.
+            case (int)TheWallData.Data.GameAnimationType.DRAFT_CameraShake:
                 {
-                    result = TheWallData.Data.GameAnimationType.Count;
+                    result = TheWallData.Data.GameAnimationType.DRAFT_CameraShake;
                     break;
                 }
             // Unknown animation numbers are rejected rather than clamped into range.
@@ -801,36 +795,36 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case TheWallData.Data.GenericResourceType.Texture:
+            case TheWallData.Data.GenericResourceType.Gold:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Texture, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Gold, writer);
                     break;
                 }
-            case TheWallData.Data.GenericResourceType.AudioClip:
+            case TheWallData.Data.GenericResourceType.Influence:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.AudioClip, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Influence, writer);
                     break;
                 }
-            case TheWallData.Data.GenericResourceType.Json:
+            case TheWallData.Data.GenericResourceType.Crystals:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Json, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Crystals, writer);
                     break;
                 }
-            case TheWallData.Data.GenericResourceType.Prefab:
+            case TheWallData.Data.GenericResourceType.Meteorites:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Prefab, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Meteorites, writer);
                     break;
                 }
-            case TheWallData.Data.GenericResourceType.Atlas:
+            case TheWallData.Data.GenericResourceType.Gems:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Atlas, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Gems, writer);
                     break;
                 }
             // Other is an explicit member with its own number. Values without a case do not fall
             // back to it; they fail in the default branch.
-            case TheWallData.Data.GenericResourceType.Other:
+            case TheWallData.Data.GenericResourceType.Score:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Other, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.GenericResourceType.Score, writer);
                     break;
                 }
             // Raised for undeclared resource types.
@@ -850,34 +844,34 @@ public sealed partial class ProtobufSerializer : TypeModel
         int number = reader.ReadInt32();
         switch (number)
         {
-            case (int)TheWallData.Data.GenericResourceType.Texture:
+            case (int)TheWallData.Data.GenericResourceType.Gold:
                 {
-                    result = TheWallData.Data.GenericResourceType.Texture;
+                    result = TheWallData.Data.GenericResourceType.Gold;
                     break;
                 }
-            case (int)TheWallData.Data.GenericResourceType.AudioClip:
+            case (int)TheWallData.Data.GenericResourceType.Influence:
                 {
-                    result = TheWallData.Data.GenericResourceType.AudioClip;
+                    result = TheWallData.Data.GenericResourceType.Influence;
                     break;
                 }
-            case (int)TheWallData.Data.GenericResourceType.Json:
+            case (int)TheWallData.Data.GenericResourceType.Crystals:
                 {
-                    result = TheWallData.Data.GenericResourceType.Json;
+                    result = TheWallData.Data.GenericResourceType.Crystals;
                     break;
                 }
-            case (int)TheWallData.Data.GenericResourceType.Prefab:
+            case (int)TheWallData.Data.GenericResourceType.Meteorites:
                 {
-                    result = TheWallData.Data.GenericResourceType.Prefab;
+                    result = TheWallData.Data.GenericResourceType.Meteorites;
                     break;
                 }
-            case (int)TheWallData.Data.GenericResourceType.Atlas:
+            case (int)TheWallData.Data.GenericResourceType.Gems:
                 {
-                    result = TheWallData.Data.GenericResourceType.Atlas;
+                    result = TheWallData.Data.GenericResourceType.Gems;
                     break;
                 }
-            case (int)TheWallData.Data.GenericResourceType.Other:
+            case (int)TheWallData.Data.GenericResourceType.Score:
                 {
-                    result = TheWallData.Data.GenericResourceType.Other;
+                    result = TheWallData.Data.GenericResourceType.Score;
                     break;
                 }
             // A number outside the six members is an error, not Other.
@@ -964,15 +958,14 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            // The member names keep their lower-case spelling from the enum declaration.
-            case TheWallData.Data.LocalNotificationData.DisplayActionType.openUrl:
+            case TheWallData.Data.LocalNotificationData.DisplayActionType.SHOW:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.LocalNotificationData.DisplayActionType.openUrl, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.LocalNotificationData.DisplayActionType.SHOW, writer);
                     break;
                 }
-            case TheWallData.Data.LocalNotificationData.DisplayActionType.bootGame:
+            case TheWallData.Data.LocalNotificationData.DisplayActionType.HIDE:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.LocalNotificationData.DisplayActionType.bootGame, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.LocalNotificationData.DisplayActionType.HIDE, writer);
                     break;
                 }
             // Any action other than the two listed is refused at write time.
@@ -992,14 +985,14 @@ public sealed partial class ProtobufSerializer : TypeModel
         int number = reader.ReadInt32();
         switch (number)
         {
-            case (int)TheWallData.Data.LocalNotificationData.DisplayActionType.openUrl:
+            case (int)TheWallData.Data.LocalNotificationData.DisplayActionType.SHOW:
                 {
-                    result = TheWallData.Data.LocalNotificationData.DisplayActionType.openUrl;
+                    result = TheWallData.Data.LocalNotificationData.DisplayActionType.SHOW;
                     break;
                 }
-            case (int)TheWallData.Data.LocalNotificationData.DisplayActionType.bootGame:
+            case (int)TheWallData.Data.LocalNotificationData.DisplayActionType.HIDE:
                 {
-                    result = TheWallData.Data.LocalNotificationData.DisplayActionType.bootGame;
+                    result = TheWallData.Data.LocalNotificationData.DisplayActionType.HIDE;
                     break;
                 }
             // An unknown action number throws rather than defaulting to either action.
@@ -1158,35 +1151,34 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case TheWallData.Data.AISkillGoal.TryToKill:
+            case TheWallData.Data.AISkillGoal.OFFENSIVE:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.TryToKill, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.OFFENSIVE, writer);
                     break;
                 }
-            case TheWallData.Data.AISkillGoal.PanicMode:
+            case TheWallData.Data.AISkillGoal.RECOVERY:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.PanicMode, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.RECOVERY, writer);
                     break;
                 }
-            case TheWallData.Data.AISkillGoal.HealAllies:
+            case TheWallData.Data.AISkillGoal.DEFENSIVE:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.HealAllies, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.DEFENSIVE, writer);
                     break;
                 }
-            // Underscored names are matched exactly as declared.
-            case TheWallData.Data.AISkillGoal.BuffAllies_All:
+            case TheWallData.Data.AISkillGoal.BUFF:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.BuffAllies_All, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.BUFF, writer);
                     break;
                 }
-            case TheWallData.Data.AISkillGoal.CounterAllies_All:
+            case TheWallData.Data.AISkillGoal.DEBUFF:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.CounterAllies_All, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.DEBUFF, writer);
                     break;
                 }
-            case TheWallData.Data.AISkillGoal.DebuffEnemies_All:
+            case TheWallData.Data.AISkillGoal.ULTIMATE:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.DebuffEnemies_All, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillGoal.ULTIMATE, writer);
                     break;
                 }
             // Raised for undeclared goals.
@@ -1206,34 +1198,34 @@ public sealed partial class ProtobufSerializer : TypeModel
         int number = reader.ReadInt32();
         switch (number)
         {
-            case (int)TheWallData.Data.AISkillGoal.TryToKill:
+            case (int)TheWallData.Data.AISkillGoal.OFFENSIVE:
                 {
-                    result = TheWallData.Data.AISkillGoal.TryToKill;
+                    result = TheWallData.Data.AISkillGoal.OFFENSIVE;
                     break;
                 }
-            case (int)TheWallData.Data.AISkillGoal.PanicMode:
+            case (int)TheWallData.Data.AISkillGoal.RECOVERY:
                 {
-                    result = TheWallData.Data.AISkillGoal.PanicMode;
+                    result = TheWallData.Data.AISkillGoal.RECOVERY;
                     break;
                 }
-            case (int)TheWallData.Data.AISkillGoal.HealAllies:
+            case (int)TheWallData.Data.AISkillGoal.DEFENSIVE:
                 {
-                    result = TheWallData.Data.AISkillGoal.HealAllies;
+                    result = TheWallData.Data.AISkillGoal.DEFENSIVE;
                     break;
                 }
-            case (int)TheWallData.Data.AISkillGoal.BuffAllies_All:
+            case (int)TheWallData.Data.AISkillGoal.BUFF:
                 {
-                    result = TheWallData.Data.AISkillGoal.BuffAllies_All;
+                    result = TheWallData.Data.AISkillGoal.BUFF;
                     break;
                 }
-            case (int)TheWallData.Data.AISkillGoal.CounterAllies_All:
+            case (int)TheWallData.Data.AISkillGoal.DEBUFF:
                 {
-                    result = TheWallData.Data.AISkillGoal.CounterAllies_All;
+                    result = TheWallData.Data.AISkillGoal.DEBUFF;
                     break;
                 }
-            case (int)TheWallData.Data.AISkillGoal.DebuffEnemies_All:
+            case (int)TheWallData.Data.AISkillGoal.ULTIMATE:
                 {
-                    result = TheWallData.Data.AISkillGoal.DebuffEnemies_All;
+                    result = TheWallData.Data.AISkillGoal.ULTIMATE;
                     break;
                 }
             // An unknown goal number fails decoding.
@@ -1253,14 +1245,14 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case TheWallData.Data.AISkillZone.GeneralSkill:
+            case TheWallData.Data.AISkillZone.MONO:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillZone.GeneralSkill, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillZone.MONO, writer);
                     break;
                 }
-            case TheWallData.Data.AISkillZone.Boss:
+            case TheWallData.Data.AISkillZone.AREA:
                 {
-                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillZone.Boss, writer);
+                    ProtoWriter.WriteInt32((int)TheWallData.Data.AISkillZone.AREA, writer);
                     break;
                 }
             // Raised for any other zone value.
@@ -1280,14 +1272,14 @@ public sealed partial class ProtobufSerializer : TypeModel
         int number = reader.ReadInt32();
         switch (number)
         {
-            case (int)TheWallData.Data.AISkillZone.GeneralSkill:
+            case (int)TheWallData.Data.AISkillZone.MONO:
                 {
-                    result = TheWallData.Data.AISkillZone.GeneralSkill;
+                    result = TheWallData.Data.AISkillZone.MONO;
                     break;
                 }
-            case (int)TheWallData.Data.AISkillZone.Boss:
+            case (int)TheWallData.Data.AISkillZone.AREA:
                 {
-                    result = TheWallData.Data.AISkillZone.Boss;
+                    result = TheWallData.Data.AISkillZone.AREA;
                     break;
                 }
             // An unknown zone number fails decoding.

@@ -20,7 +20,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		/// so key and obj must agree. If they don't, the cast in that case throws
 		/// InvalidCastException before anything is written to dest.
 		/// </summary>
-		protected internal void Serialize (int key, object obj, ProtoWriter dest)
+		protected override void Serialize (int key, object obj, ProtoWriter dest)
 		{
 		// A key with no case here falls out of the switch and returns silently. Nothing is written
 		// and no exception is raised, so an unmapped type produces an empty payload rather than an
@@ -31,756 +31,1256 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// struct and enum cases further down, null fails the unboxing cast and throws
 		// NullReferenceException.
 		case 0:
-			this.WriteArmorData((ArmorData)obj, dest);
+			WriteArmorData((ArmorData)obj, dest);
 			return;
 		case 1:
-			this.WriteArmyUnitData((ArmyUnitData)obj, dest);
+			WriteArmyUnitData((ArmyUnitData)obj, dest);
 			return;
 		case 2:
-			this.WriteBattleArenaData((BattleArenaData)obj, dest);
+			WriteBattleArenaData((BattleArenaData)obj, dest);
 			return;
 		case 3:
-			this.WriteBattleIAData((BattleIAData)obj, dest);
+			WriteBattleIAData((BattleIAData)obj, dest);
 			return;
 		case 4:
-			this.WriteBattleItemData((BattleItemData)obj, dest);
+			WriteBattleItemData((BattleItemData)obj, dest);
 			return;
 		case 5:
-			this.WriteBattleSequenceData((BattleSequenceData)obj, dest);
+			WriteBattleSequenceData((BattleSequenceData)obj, dest);
 			return;
 		case 6:
-			this.WriteBattleSupportData((BattleSupportData)obj, dest);
+			WriteBattleSupportData((BattleSupportData)obj, dest);
 			return;
 		case 7:
-			this.WriteBeastData((BeastData)obj, dest);
+			WriteBeastData((BeastData)obj, dest);
 			return;
 		case 8:
-			this.WriteBuildingData((BuildingData)obj, dest);
+			WriteBuildingData((BuildingData)obj, dest);
 			return;
 		case 9:
-			this.WriteCitizenData((CitizenData)obj, dest);
+			WriteCitizenData((CitizenData)obj, dest);
 			return;
 		case 10:
-			this.WriteCityData((CityData)obj, dest);
+			WriteCityData((CityData)obj, dest);
 			return;
 		case 11:
-			this.WriteShareStoryData((ShareStoryData)obj, dest);
+			WriteShareStoryData((ShareStoryData)obj, dest);
 			return;
 		case 12:
-			this.WriteCollectionGroupData((CollectionGroupData)obj, dest);
+			WriteCollectionGroupData((CollectionGroupData)obj, dest);
 			return;
 		case 13:
-			this.WriteCollectionItemData((CollectionItemData)obj, dest);
+			WriteCollectionItemData((CollectionItemData)obj, dest);
 			return;
 		case 14:
-			this.WriteCollectionLineData((CollectionLineData)obj, dest);
+			WriteCollectionLineData((CollectionLineData)obj, dest);
 			return;
 		case 15:
-			this.WriteCollectionTreeData((CollectionTreeData)obj, dest);
+			WriteCollectionTreeData((CollectionTreeData)obj, dest);
 			return;
 		case 16:
-			this.WriteDungeonGroup((DungeonGroup)obj, dest);
+			WriteDungeonGroup((DungeonGroup)obj, dest);
 			return;
 		case 17:
-			this.WriteGachaData((GachaData)obj, dest);
+			WriteGachaData((GachaData)obj, dest);
 			return;
 		case 18:
-			this.WriteGameValues((GameValues)obj, dest);
+			WriteGameValues((GameValues)obj, dest);
 			return;
 		case 19:
-			this.WriteGameValuesSet((GameValuesSet)obj, dest);
+			WriteGameValuesSet((GameValuesSet)obj, dest);
 			return;
 		case 20:
-			this.WriteGenericResource((GenericResource)obj, dest);
+			WriteGenericResource((GenericResource)obj, dest);
 			return;
 		case 21:
-			this.WriteHeritageData((HeritageData)obj, dest);
+			WriteHeritageData((HeritageData)obj, dest);
 			return;
 		case 22:
-			this.WriteHeroData((HeroData)obj, dest);
+			WriteHeroData((HeroData)obj, dest);
 			return;
 		case 23:
-			this.WriteIslandData((IslandData)obj, dest);
+			WriteIslandData((IslandData)obj, dest);
 			return;
 		case 24:
-			this.WriteLegionData((LegionData)obj, dest);
+			WriteLegionData((LegionData)obj, dest);
 			return;
 		case 25:
-			this.WriteLocalNotificationData((LocalNotificationData)obj, dest);
+			WriteLocalNotificationData((LocalNotificationData)obj, dest);
 			return;
 		case 26:
-			this.WriteQuestData((QuestData)obj, dest);
+			WriteQuestData((QuestData)obj, dest);
 			return;
 		case 27:
-			this.WriteResourcesPackData((ResourcesPackData)obj, dest);
+			WriteResourcesPackData((ResourcesPackData)obj, dest);
 			return;
 		case 28:
-			this.WriteSkillData((SkillData)obj, dest);
+			WriteSkillData((SkillData)obj, dest);
 			return;
 		case 29:
-			this.WriteSkillDataReference((SkillDataReference)obj, dest);
+			WriteSkillDataReference((SkillDataReference)obj, dest);
 			return;
 		case 30:
-			this.WriteTownData((TownData)obj, dest);
+			WriteTownData((TownData)obj, dest);
 			return;
 		case 31:
-			this.WriteTutorialData((TutorialData)obj, dest);
+			WriteTutorialData((TutorialData)obj, dest);
 			return;
 		case 32:
-			this.WriteXpTableData((XpTableData)obj, dest);
+			WriteXpTableData((XpTableData)obj, dest);
 			return;
 		case 33:
-			this.WriteCraftingCostData((CraftingCostData)obj, dest);
+			WriteCraftingCostData((CraftingCostData)obj, dest);
 			return;
 		case 34:
-			this.WriteResearchGroupData((ResearchGroupData)obj, dest);
+			WriteResearchGroupData((ResearchGroupData)obj, dest);
 			return;
 		case 35:
-			this.WriteResearchItemData((ResearchItemData)obj, dest);
+			WriteResearchItemData((ResearchItemData)obj, dest);
 			return;
 		case 36:
-			this.WriteRitualData((RitualData)obj, dest);
+			WriteRitualData((RitualData)obj, dest);
 			return;
 		case 37:
-			this.WriteSacrificeData((SacrificeData)obj, dest);
+			WriteSacrificeData((SacrificeData)obj, dest);
 			return;
 		case 38:
-			this.WriteGameNotificationData((GameNotificationData)obj, dest);
+			WriteGameNotificationData((GameNotificationData)obj, dest);
 			return;
 		case 39:
-			this.WriteCampaignData((CampaignData)obj, dest);
+			WriteCampaignData((CampaignData)obj, dest);
 			return;
 		case 40:
-			this.WriteCurrencyConversionRate((CurrencyConversionRate)obj, dest);
+			WriteCurrencyConversionRate((CurrencyConversionRate)obj, dest);
 			return;
 		case 41:
-			this.WriteLootPoolData((LootPoolData)obj, dest);
+			WriteLootPoolData((LootPoolData)obj, dest);
 			return;
 		case 42:
-			this.WriteEventData((EventData)obj, dest);
+			WriteEventData((EventData)obj, dest);
 			return;
 		case 43:
-			this.WriteTipsCategoryData((TipsCategoryData)obj, dest);
+			WriteTipsCategoryData((TipsCategoryData)obj, dest);
 			return;
 		case 44:
-			this.WriteQuestRandomPoolData((QuestRandomPoolData)obj, dest);
+			WriteQuestRandomPoolData((QuestRandomPoolData)obj, dest);
 			return;
 		case 45:
-			this.WriteLeaderBoardDefinitionData((LeaderBoardDefinitionData)obj, dest);
+			WriteLeaderBoardDefinitionData((LeaderBoardDefinitionData)obj, dest);
 			return;
 		case 46:
-			this.WriteLeaderBoardRewardData((LeaderBoardRewardData)obj, dest);
+			WriteLeaderBoardRewardData((LeaderBoardRewardData)obj, dest);
 			return;
 		case 47:
-			this.WriteMailData((MailData)obj, dest);
+			WriteMailData((MailData)obj, dest);
 			return;
 		case 48:
-			this.WriteObjectiveData((ObjectiveData)obj, dest);
+			WriteObjectiveData((ObjectiveData)obj, dest);
 			return;
 		case 49:
-			this.WritePopUpData((PopUpData)obj, dest);
+			WritePopUpData((PopUpData)obj, dest);
 			return;
 		case 50:
-			this.WriteLocalMessageData((LocalMessageData)obj, dest);
+			WriteLocalMessageData((LocalMessageData)obj, dest);
 			return;
 		case 51:
-			this.WriteQuizzPoolData((QuizzPoolData)obj, dest);
+			WriteQuizzPoolData((QuizzPoolData)obj, dest);
 			return;
 		case 52:
-			this.WriteDailyAdventureData((DailyAdventureData)obj, dest);
+			WriteDailyAdventureData((DailyAdventureData)obj, dest);
 			return;
 		case 53:
-			this.WriteDailyAdventureCategoryData((DailyAdventureCategoryData)obj, dest);
+			WriteDailyAdventureCategoryData((DailyAdventureCategoryData)obj, dest);
 			return;
 		case 54:
-			this.WriteWheelGiftPoolData((WheelGiftPoolData)obj, dest);
+			WriteWheelGiftPoolData((WheelGiftPoolData)obj, dest);
 			return;
 		case 55:
-			this.WriteBoatMissionPool((BoatMissionPool)obj, dest);
+			WriteBoatMissionPool((BoatMissionPool)obj, dest);
 			return;
 		case 56:
-			this.WriteAdditionalPackageData((AdditionalPackageData)obj, dest);
+			WriteAdditionalPackageData((AdditionalPackageData)obj, dest);
 			return;
 		case 57:
-			this.WriteArenaLeagueData((ArenaLeagueData)obj, dest);
+			WriteArenaLeagueData((ArenaLeagueData)obj, dest);
 			return;
 		case 58:
-			this.WriteArenaData((ArenaData)obj, dest);
+			WriteArenaData((ArenaData)obj, dest);
 			return;
 		case 59:
-			this.WriteEditableBadgeData((EditableBadgeData)obj, dest);
+			WriteEditableBadgeData((EditableBadgeData)obj, dest);
 			return;
 		case 60:
-			this.WriteEditableBadgeListData((EditableBadgeListData)obj, dest);
+			WriteEditableBadgeListData((EditableBadgeListData)obj, dest);
 			return;
 		case 61:
-			this.WriteSoundData((SoundData)obj, dest);
+			WriteSoundData((SoundData)obj, dest);
 			return;
 		case 62:
-			this.WriteLocalizedStringData((LocalizedStringData)obj, dest);
+			WriteLocalizedStringData((LocalizedStringData)obj, dest);
 			return;
 		case 63:
-			this.WriteArmyUnitDefinitionData((ArmyUnitDefinitionData)obj, dest);
+			WriteArmyUnitDefinitionData((ArmyUnitDefinitionData)obj, dest);
 			return;
 		case 64:
-			this.WriteHeroDefinitionData((HeroDefinitionData)obj, dest);
+			WriteHeroDefinitionData((HeroDefinitionData)obj, dest);
 			return;
 		case 65:
-			this.WriteBeastDefinitionData((BeastDefinitionData)obj, dest);
+			WriteBeastDefinitionData((BeastDefinitionData)obj, dest);
 			return;
 		case 66:
-			this.WriteLegionDefinitionData((LegionDefinitionData)obj, dest);
+			WriteLegionDefinitionData((LegionDefinitionData)obj, dest);
 			return;
 		case 67:
-			this.WriteCoinPackData((CoinPackData)obj, dest);
+			WriteCoinPackData((CoinPackData)obj, dest);
 			return;
 		case 68:
-			this.WriteBeastModelData((BeastModelData)obj, dest);
+			WriteBeastModelData((BeastModelData)obj, dest);
 			return;
 		case 69:
-			this.WriteHeroModelData((HeroModelData)obj, dest);
+			WriteHeroModelData((HeroModelData)obj, dest);
 			return;
 		case 70:
-			this.WriteLegionModelData((LegionModelData)obj, dest);
+			WriteLegionModelData((LegionModelData)obj, dest);
 			return;
 		// Cases 71 to 99 each handle one closed generic GameDataReference<T>. Every T needs its
 		// own key because the writer is chosen by key, not by runtime type.
 		case 71:
-			this.WriteGameDataReference<CraftingCostData>((GameDataReference<CraftingCostData>)obj, dest);
+			WriteGameDataReference<CraftingCostData>((GameDataReference<CraftingCostData>)obj, dest);
 			return;
 		case 72:
-			this.WriteGameDataReference<SkillData>((GameDataReference<SkillData>)obj, dest);
+			WriteGameDataReference<SkillData>((GameDataReference<SkillData>)obj, dest);
 			return;
 		case 73:
-			this.WriteGameDataReference<ArmorData>((GameDataReference<ArmorData>)obj, dest);
+			WriteGameDataReference<ArmorData>((GameDataReference<ArmorData>)obj, dest);
 			return;
 		case 74:
-			this.WriteGameDataReference<XpTableData>((GameDataReference<XpTableData>)obj, dest);
+			WriteGameDataReference<XpTableData>((GameDataReference<XpTableData>)obj, dest);
 			return;
 		case 75:
-			this.WriteGameDataReference<ShareStoryData>((GameDataReference<ShareStoryData>)obj, dest);
+			WriteGameDataReference<ShareStoryData>((GameDataReference<ShareStoryData>)obj, dest);
 			return;
 		case 76:
-			this.WriteGameDataReference<SoundData>((GameDataReference<SoundData>)obj, dest);
+			WriteGameDataReference<SoundData>((GameDataReference<SoundData>)obj, dest);
 			return;
 		case 77:
-			this.WriteGameDataReference<AdditionalPackageData>((GameDataReference<AdditionalPackageData>)obj, dest);
+			WriteGameDataReference<AdditionalPackageData>((GameDataReference<AdditionalPackageData>)obj, dest);
 			return;
 		case 78:
-			this.WriteGameDataReference<BattleSupportData>((GameDataReference<BattleSupportData>)obj, dest);
+			WriteGameDataReference<BattleSupportData>((GameDataReference<BattleSupportData>)obj, dest);
 			return;
 		case 79:
-			this.WriteGameDataReference<BattleIAData>((GameDataReference<BattleIAData>)obj, dest);
+			WriteGameDataReference<BattleIAData>((GameDataReference<BattleIAData>)obj, dest);
 			return;
 		case 80:
-			this.WriteGameDataReference<BattleArenaData>((GameDataReference<BattleArenaData>)obj, dest);
+			WriteGameDataReference<BattleArenaData>((GameDataReference<BattleArenaData>)obj, dest);
 			return;
 		case 81:
-			this.WriteGameDataReference<LootPoolData>((GameDataReference<LootPoolData>)obj, dest);
+			WriteGameDataReference<LootPoolData>((GameDataReference<LootPoolData>)obj, dest);
 			return;
 		case 82:
-			this.WriteGameDataReference<ArmyUnitData>((GameDataReference<ArmyUnitData>)obj, dest);
+			WriteGameDataReference<ArmyUnitData>((GameDataReference<ArmyUnitData>)obj, dest);
 			return;
 		case 83:
-			this.WriteGameDataReference<CitizenData>((GameDataReference<CitizenData>)obj, dest);
+			WriteGameDataReference<CitizenData>((GameDataReference<CitizenData>)obj, dest);
 			return;
 		case 84:
-			this.WriteGameDataReference<CampaignData>((GameDataReference<CampaignData>)obj, dest);
+			WriteGameDataReference<CampaignData>((GameDataReference<CampaignData>)obj, dest);
 			return;
 		case 85:
-			this.WriteGameDataReference<CityData>((GameDataReference<CityData>)obj, dest);
+			WriteGameDataReference<CityData>((GameDataReference<CityData>)obj, dest);
 			return;
 		case 86:
-			this.WriteGameDataReference<HeroData>((GameDataReference<HeroData>)obj, dest);
+			WriteGameDataReference<HeroData>((GameDataReference<HeroData>)obj, dest);
 			return;
 		case 87:
-			this.WriteGameDataReference<BeastData>((GameDataReference<BeastData>)obj, dest);
+			WriteGameDataReference<BeastData>((GameDataReference<BeastData>)obj, dest);
 			return;
 		case 88:
-			this.WriteGameDataReference<LegionData>((GameDataReference<LegionData>)obj, dest);
+			WriteGameDataReference<LegionData>((GameDataReference<LegionData>)obj, dest);
 			return;
 		case 89:
-			this.WriteGameDataReference<GachaData>((GameDataReference<GachaData>)obj, dest);
+			WriteGameDataReference<GachaData>((GameDataReference<GachaData>)obj, dest);
 			return;
 		case 90:
-			this.WriteGameDataReference<GenericResource>((GameDataReference<GenericResource>)obj, dest);
+			WriteGameDataReference<GenericResource>((GameDataReference<GenericResource>)obj, dest);
 			return;
 		case 91:
-			this.WriteGameDataReference<BattleItemData>((GameDataReference<BattleItemData>)obj, dest);
+			WriteGameDataReference<BattleItemData>((GameDataReference<BattleItemData>)obj, dest);
 			return;
 		case 92:
-			this.WriteGameDataReference<HeritageData>((GameDataReference<HeritageData>)obj, dest);
+			WriteGameDataReference<HeritageData>((GameDataReference<HeritageData>)obj, dest);
 			return;
 		case 93:
-			this.WriteGameDataReference<BuildingData>((GameDataReference<BuildingData>)obj, dest);
+			WriteGameDataReference<BuildingData>((GameDataReference<BuildingData>)obj, dest);
 			return;
 		case 94:
-			this.WriteGameDataReference<ResearchGroupData>((GameDataReference<ResearchGroupData>)obj, dest);
+			WriteGameDataReference<ResearchGroupData>((GameDataReference<ResearchGroupData>)obj, dest);
 			return;
 		case 95:
-			this.WriteGameDataReference<BattleSequenceData>((GameDataReference<BattleSequenceData>)obj, dest);
+			WriteGameDataReference<BattleSequenceData>((GameDataReference<BattleSequenceData>)obj, dest);
 			return;
 		case 96:
-			this.WriteGameDataReference<QuizzPoolData>((GameDataReference<QuizzPoolData>)obj, dest);
+			WriteGameDataReference<QuizzPoolData>((GameDataReference<QuizzPoolData>)obj, dest);
 			return;
 		case 97:
-			this.WriteGameDataReference<QuestData>((GameDataReference<QuestData>)obj, dest);
+			WriteGameDataReference<QuestData>((GameDataReference<QuestData>)obj, dest);
 			return;
 		case 98:
-			this.WriteGameDataReference<ObjectiveData>((GameDataReference<ObjectiveData>)obj, dest);
+			WriteGameDataReference<ObjectiveData>((GameDataReference<ObjectiveData>)obj, dest);
 			return;
 		case 99:
-			this.WriteGameDataReference<LeaderBoardDefinitionData>((GameDataReference<LeaderBoardDefinitionData>)obj, dest);
+			WriteGameDataReference<LeaderBoardDefinitionData>((GameDataReference<LeaderBoardDefinitionData>)obj, dest);
 			return;
 		case 100:
-			this.WriteOBWContainerModel((OBWContainerModel)obj, dest);
+			WriteOBWContainerModel((OBWContainerModel)obj, dest);
 			return;
 		case 101:
-			this.WriteOBWSpriteModel((OBWSpriteModel)obj, dest);
+			WriteOBWSpriteModel((OBWSpriteModel)obj, dest);
 			return;
 		case 102:
-			this.WriteOBWProgressBarModel((OBWProgressBarModel)obj, dest);
+			WriteOBWProgressBarModel((OBWProgressBarModel)obj, dest);
 			return;
 		case 103:
-			this.WriteOBWButtonModel((OBWButtonModel)obj, dest);
+			WriteOBWButtonModel((OBWButtonModel)obj, dest);
 			return;
 		case 104:
-			this.WriteOBWEditTextModel((OBWEditTextModel)obj, dest);
+			WriteOBWEditTextModel((OBWEditTextModel)obj, dest);
 			return;
 		case 105:
-			this.WriteOBWImageModel((OBWImageModel)obj, dest);
+			WriteOBWImageModel((OBWImageModel)obj, dest);
 			return;
 		case 106:
-			this.WriteOBWLabelModel((OBWLabelModel)obj, dest);
+			WriteOBWLabelModel((OBWLabelModel)obj, dest);
 			return;
 		case 107:
-			this.WriteOBWScrollAreaModel((OBWScrollAreaModel)obj, dest);
+			WriteOBWScrollAreaModel((OBWScrollAreaModel)obj, dest);
 			return;
 		case 108:
-			this.WriteOBWScrollBarModel((OBWScrollBarModel)obj, dest);
+			WriteOBWScrollBarModel((OBWScrollBarModel)obj, dest);
 			return;
 		case 109:
-			this.WriteOBWSkeletonModel((OBWSkeletonModel)obj, dest);
+			WriteOBWSkeletonModel((OBWSkeletonModel)obj, dest);
 			return;
 		case 110:
-			this.WriteOBWReferenceModel((OBWReferenceModel)obj, dest);
+			WriteOBWReferenceModel((OBWReferenceModel)obj, dest);
 			return;
 		case 111:
-			this.WriteOBWToggleModel((OBWToggleModel)obj, dest);
+			WriteOBWToggleModel((OBWToggleModel)obj, dest);
 			return;
 		case 112:
-			this.WriteGameData((GameData)obj, dest);
+			WriteGameData((GameData)obj, dest);
 			return;
 		case 113:
-			this.WriteBasicDefinitionData((BasicDefinitionData)obj, dest);
+			WriteBasicDefinitionData((BasicDefinitionData)obj, dest);
 			return;
 		case 114:
-			this.WriteBattleDefinitionData((BattleDefinitionData)obj, dest);
+			WriteBattleDefinitionData((BattleDefinitionData)obj, dest);
 			return;
 		case 115:
-			this.WriteBattleEventData((BattleEventData)obj, dest);
+			WriteBattleEventData((BattleEventData)obj, dest);
 			return;
 		case 116:
-			this.WriteBattleTargetDefinition((BattleTargetDefinition)obj, dest);
+			WriteBattleTargetDefinition((BattleTargetDefinition)obj, dest);
 			return;
 		case 117:
-			this.WriteBattleTeamData((BattleTeamData)obj, dest);
+			WriteBattleTeamData((BattleTeamData)obj, dest);
 			return;
 		case 118:
-			this.WriteBattleWaveData((BattleWaveData)obj, dest);
+			WriteBattleWaveData((BattleWaveData)obj, dest);
 			return;
 		case 119:
-			this.WriteBuildingAttribute((BuildingAttribute)obj, dest);
+			WriteBuildingAttribute((BuildingAttribute)obj, dest);
 			return;
 		case 120:
-			this.WriteChatData((ChatData)obj, dest);
+			WriteChatData((ChatData)obj, dest);
 			return;
 		case 121:
-			this.WriteCinematicActionData((CinematicActionData)obj, dest);
+			WriteCinematicActionData((CinematicActionData)obj, dest);
 			return;
 		case 122:
-			this.WriteCinematicData((CinematicData)obj, dest);
+			WriteCinematicData((CinematicData)obj, dest);
 			return;
 		case 123:
-			this.WriteCinematicSequenceData((CinematicSequenceData)obj, dest);
+			WriteCinematicSequenceData((CinematicSequenceData)obj, dest);
 			return;
 		case 124:
-			this.WriteCurrencyPackData((CurrencyPackData)obj, dest);
+			WriteCurrencyPackData((CurrencyPackData)obj, dest);
 			return;
 		case 125:
-			this.WriteConfigData((ConfigData)obj, dest);
+			WriteConfigData((ConfigData)obj, dest);
 			return;
 		case 126:
-			this.WriteCostData((CostData)obj, dest);
+			WriteCostData((CostData)obj, dest);
 			return;
 		case 127:
-			this.WriteCraftingSlotData((CraftingSlotData)obj, dest);
+			WriteCraftingSlotData((CraftingSlotData)obj, dest);
 			return;
 		case 128:
-			this.WriteGameAnimationData((GameAnimationData)obj, dest);
+			WriteGameAnimationData((GameAnimationData)obj, dest);
 			return;
 		case 129:
-			this.WriteGemPackData((GemPackData)obj, dest);
+			WriteGemPackData((GemPackData)obj, dest);
 			return;
 		case 130:
-			this.WriteIntInterval((IntInterval)obj, dest);
+			WriteIntInterval((IntInterval)obj, dest);
 			return;
 		case 131:
-			this.WriteFloatInterval((FloatInterval)obj, dest);
+			WriteFloatInterval((FloatInterval)obj, dest);
 			return;
 		case 132:
-			this.WriteDecayData((DecayData)obj, dest);
+			WriteDecayData((DecayData)obj, dest);
 			return;
 		case 133:
-			this.WriteVector3Data((Vector3Data)obj, dest);
+			WriteVector3Data((Vector3Data)obj, dest);
 			return;
 		case 134:
-			this.WriteVecto2Data((Vecto2Data)obj, dest);
+			WriteVecto2Data((Vecto2Data)obj, dest);
 			return;
 		case 135:
-			this.WriteLevelData((LevelData)obj, dest);
+			WriteLevelData((LevelData)obj, dest);
 			return;
 		case 136:
-			this.WriteColor4BData((Color4BData)obj, dest);
+			WriteColor4BData((Color4BData)obj, dest);
 			return;
 		case 137:
-			this.WriteIslandLocationData((IslandLocationData)obj, dest);
+			WriteIslandLocationData((IslandLocationData)obj, dest);
 			return;
 		case 138:
-			this.WriteLootData((LootData)obj, dest);
+			WriteLootData((LootData)obj, dest);
 			return;
 		case 139:
-			this.WriteObtainConditionData((ObtainConditionData)obj, dest);
+			WriteObtainConditionData((ObtainConditionData)obj, dest);
 			return;
 		case 140:
-			this.WritePredicateData((PredicateData)obj, dest);
+			WritePredicateData((PredicateData)obj, dest);
 			return;
 		case 141:
-			this.WriteProjectileData((ProjectileData)obj, dest);
+			WriteProjectileData((ProjectileData)obj, dest);
 			return;
 		case 142:
-			this.WriteRewardData((RewardData)obj, dest);
+			WriteRewardData((RewardData)obj, dest);
 			return;
 		case 143:
-			this.WriteSkillEffectAnimationData((SkillEffectAnimationData)obj, dest);
+			WriteSkillEffectAnimationData((SkillEffectAnimationData)obj, dest);
 			return;
 		case 144:
-			this.WriteSkillEffectAnimationElementData((SkillEffectAnimationElementData)obj, dest);
+			WriteSkillEffectAnimationElementData((SkillEffectAnimationElementData)obj, dest);
 			return;
 		case 145:
-			this.WriteSkillEffectData((SkillEffectData)obj, dest);
+			WriteSkillEffectData((SkillEffectData)obj, dest);
 			return;
 		case 146:
-			this.WriteSoundDefinitionData((SoundDefinitionData)obj, dest);
+			WriteSoundDefinitionData((SoundDefinitionData)obj, dest);
 			return;
 		case 147:
-			this.WriteTimeData((TimeData)obj, dest);
+			WriteTimeData((TimeData)obj, dest);
 			return;
 		case 148:
-			this.WriteTimeLength((TimeLength)obj, dest);
+			WriteTimeLength((TimeLength)obj, dest);
 			return;
 		case 149:
-			this.WriteTowerData((TowerData)obj, dest);
+			WriteTowerData((TowerData)obj, dest);
 			return;
 		case 150:
-			this.WriteTownSlotData((TownSlotData)obj, dest);
+			WriteTownSlotData((TownSlotData)obj, dest);
 			return;
 		case 151:
-			this.WriteTravelEventData((TravelEventData)obj, dest);
+			WriteTravelEventData((TravelEventData)obj, dest);
 			return;
 		case 152:
-			this.WriteTutorialDialogData((TutorialDialogData)obj, dest);
+			WriteTutorialDialogData((TutorialDialogData)obj, dest);
 			return;
 		case 153:
-			this.WriteVisualDefinitionData((VisualDefinitionData)obj, dest);
+			WriteVisualDefinitionData((VisualDefinitionData)obj, dest);
 			return;
 		case 154:
-			this.WriteWorldMapLocation((WorldMapLocation)obj, dest);
+			WriteWorldMapLocation((WorldMapLocation)obj, dest);
 			return;
 		case 155:
-			this.WriteWorldObjectData((WorldObjectData)obj, dest);
+			WriteWorldObjectData((WorldObjectData)obj, dest);
 			return;
 		case 156:
-			this.WriteEvolutionData((EvolutionData)obj, dest);
+			WriteEvolutionData((EvolutionData)obj, dest);
 			return;
 		case 157:
-			this.WriteGachaPackData((GachaPackData)obj, dest);
+			WriteGachaPackData((GachaPackData)obj, dest);
 			return;
 		case 158:
-			this.WriteBattleUnitModelData((BattleUnitModelData)obj, dest);
+			WriteBattleUnitModelData((BattleUnitModelData)obj, dest);
 			return;
 		case 159:
-			this.WriteMissionData((MissionData)obj, dest);
+			WriteMissionData((MissionData)obj, dest);
 			return;
 		case 160:
-			this.WriteRefillCurrencyData((RefillCurrencyData)obj, dest);
+			WriteRefillCurrencyData((RefillCurrencyData)obj, dest);
 			return;
 		case 161:
-			this.WriteCurrencyRangeData((CurrencyRangeData)obj, dest);
+			WriteCurrencyRangeData((CurrencyRangeData)obj, dest);
 			return;
 		case 162:
-			this.WriteCinematicInterfaceData((CinematicInterfaceData)obj, dest);
+			WriteCinematicInterfaceData((CinematicInterfaceData)obj, dest);
 			return;
 		case 163:
-			this.WriteCinematicCharacterData((CinematicCharacterData)obj, dest);
+			WriteCinematicCharacterData((CinematicCharacterData)obj, dest);
 			return;
 		case 164:
-			this.WriteTeamRestrictionData((TeamRestrictionData)obj, dest);
+			WriteTeamRestrictionData((TeamRestrictionData)obj, dest);
 			return;
 		case 165:
-			this.WritePassiveSkillData((PassiveSkillData)obj, dest);
+			WritePassiveSkillData((PassiveSkillData)obj, dest);
 			return;
 		case 166:
-			this.WriteResearchValueData((ResearchValueData)obj, dest);
+			WriteResearchValueData((ResearchValueData)obj, dest);
 			return;
 		case 167:
-			this.WriteTipsData((TipsData)obj, dest);
+			WriteTipsData((TipsData)obj, dest);
 			return;
 		case 168:
-			this.WriteUnlockQuestEventData((UnlockQuestEventData)obj, dest);
+			WriteUnlockQuestEventData((UnlockQuestEventData)obj, dest);
 			return;
 		case 169:
-			this.WriteOnlineSaveFrequencyData((OnlineSaveFrequencyData)obj, dest);
+			WriteOnlineSaveFrequencyData((OnlineSaveFrequencyData)obj, dest);
 			return;
 		case 170:
-			this.WriteInAppBundleData((InAppBundleData)obj, dest);
+			WriteInAppBundleData((InAppBundleData)obj, dest);
 			return;
 		case 171:
-			this.WriteSpecialOfferData((SpecialOfferData)obj, dest);
+			WriteSpecialOfferData((SpecialOfferData)obj, dest);
 			return;
 		case 172:
-			this.WriteQuizzData((QuizzData)obj, dest);
+			WriteQuizzData((QuizzData)obj, dest);
 			return;
 		case 173:
-			this.WriteQuizzAnswerData((QuizzAnswerData)obj, dest);
+			WriteQuizzAnswerData((QuizzAnswerData)obj, dest);
 			return;
 		case 174:
-			this.WriteEvoVisualData((EvoVisualData)obj, dest);
+			WriteEvoVisualData((EvoVisualData)obj, dest);
 			return;
 		case 175:
-			this.WriteWheelGiftData((WheelGiftData)obj, dest);
+			WriteWheelGiftData((WheelGiftData)obj, dest);
 			return;
 		case 176:
-			this.WriteBoatMissionData((BoatMissionData)obj, dest);
+			WriteBoatMissionData((BoatMissionData)obj, dest);
 			return;
 		case 177:
-			this.WriteSpineSwitchableData((SpineSwitchableData)obj, dest);
+			WriteSpineSwitchableData((SpineSwitchableData)obj, dest);
 			return;
 		// This non-generic GameDataReference has its own key, separate from the generic
 		// GameDataReference<T> cases above. It is a different type, so a GameDataReference<T>
 		// passed with key 178 fails the cast.
 		case 178:
-			this.WriteGameDataReference((GameDataReference)obj, dest);
+			WriteGameDataReference((GameDataReference)obj, dest);
 			return;
 		case 179:
-			this.WriteAssetIndex((AssetIndex)obj, dest);
+			WriteAssetIndex((AssetIndex)obj, dest);
 			return;
 		case 180:
-			this.WritePackageInfo((PackageInfo)obj, dest);
+			WritePackageInfo((PackageInfo)obj, dest);
 			return;
 		case 181:
-			this.WriteByteData((ByteData)obj, dest);
+			WriteByteData((ByteData)obj, dest);
 			return;
 		case 182:
-			this.WriteSpineSwitchablePresetData((SpineSwitchablePresetData)obj, dest);
+			WriteSpineSwitchablePresetData((SpineSwitchablePresetData)obj, dest);
 			return;
 		case 183:
-			this.WriteOBWBehaviorModel((OBWBehaviorModel)obj, dest);
+			WriteOBWBehaviorModel((OBWBehaviorModel)obj, dest);
 			return;
 		case 184:
-			this.WriteOBWElementModel((OBWElementModel)obj, dest);
+			WriteOBWElementModel((OBWElementModel)obj, dest);
 			return;
 		case 185:
-			this.WriteAchievement((Achievement)obj, dest);
+			WriteAchievement((Achievement)obj, dest);
 			return;
 		// From here on, most cases handle enums, which arrive boxed in obj. Unboxing needs the
 		// exact enum type: an int, or a boxed value of another enum, throws InvalidCastException
 		// even when the numeric value is the same.
 		case 186:
-			this.WriteUnitGenders((UnitGenders)obj, dest);
+			WriteUnitGenders((UnitGenders)obj, dest);
 			return;
 		case 187:
-			this.WriteAgeGroup((AgeGroup)obj, dest);
+			WriteAgeGroup((AgeGroup)obj, dest);
 			return;
 		case 188:
-			this.WriteRaces((Races)obj, dest);
+			WriteRaces((Races)obj, dest);
 			return;
 		case 189:
-			this.WriteUnitClasses((UnitClasses)obj, dest);
+			WriteUnitClasses((UnitClasses)obj, dest);
 			return;
 		case 190:
-			this.WriteUnitElements((UnitElements)obj, dest);
+			WriteUnitElements((UnitElements)obj, dest);
 			return;
 		case 191:
-			this.WriteLegionFormationType((LegionFormationType)obj, dest);
+			WriteLegionFormationType((LegionFormationType)obj, dest);
 			return;
 		case 192:
-			this.WriteValueInterpolation((ValueInterpolation)obj, dest);
+			WriteValueInterpolation((ValueInterpolation)obj, dest);
 			return;
 		case 193:
-			this.WriteBattleEventBehavior((BattleEventBehavior)obj, dest);
+			WriteBattleEventBehavior((BattleEventBehavior)obj, dest);
 			return;
 		case 194:
-			this.WriteBattleSide((BattleSide)obj, dest);
+			WriteBattleSide((BattleSide)obj, dest);
 			return;
 		case 195:
-			this.WriteBattleTarget((BattleTarget)obj, dest);
+			WriteBattleTarget((BattleTarget)obj, dest);
 			return;
 		case 196:
-			this.WriteBattlePriorityTarget((BattlePriorityTarget)obj, dest);
+			WriteBattlePriorityTarget((BattlePriorityTarget)obj, dest);
 			return;
 		case 197:
-			this.WriteLocationType((LocationType)obj, dest);
+			WriteLocationType((LocationType)obj, dest);
 			return;
 		case 198:
-			this.WriteCurrencies((Currencies)obj, dest);
+			WriteCurrencies((Currencies)obj, dest);
 			return;
 		case 199:
-			this.WriteGameAnimationType((GameAnimationType)obj, dest);
+			WriteGameAnimationType((GameAnimationType)obj, dest);
 			return;
 		case 200:
-			this.WriteGenericResourceType((GenericResourceType)obj, dest);
+			WriteGenericResourceType((GenericResourceType)obj, dest);
 			return;
 		case 201:
-			this.WriteIslandLocationType((IslandLocationType)obj, dest);
+			WriteIslandLocationType((IslandLocationType)obj, dest);
 			return;
 		// DisplayActionType is nested in LocalNotificationData. Another enum with the same simple
 		// name would not match this case.
 		case 202:
-			this.WriteDisplayActionType((LocalNotificationData.DisplayActionType)obj, dest);
+			WriteDisplayActionType((LocalNotificationData.DisplayActionType)obj, dest);
 			return;
 		case 203:
-			this.WriteQuestType((QuestType)obj, dest);
+			WriteQuestType((QuestType)obj, dest);
 			return;
 		case 204:
-			this.WriteQuestCategory((QuestCategory)obj, dest);
+			WriteQuestCategory((QuestCategory)obj, dest);
 			return;
 		case 205:
-			this.WriteAISkillGoal((AISkillGoal)obj, dest);
+			WriteAISkillGoal((AISkillGoal)obj, dest);
 			return;
 		case 206:
-			this.WriteAISkillZone((AISkillZone)obj, dest);
+			WriteAISkillZone((AISkillZone)obj, dest);
 			return;
 		case 207:
-			this.WriteAISkillPower((AISkillPower)obj, dest);
+			WriteAISkillPower((AISkillPower)obj, dest);
 			return;
 		case 208:
-			this.WriteAnimationType((AnimationType)obj, dest);
+			WriteAnimationType((AnimationType)obj, dest);
 			return;
 		case 209:
-			this.WriteEaseType((EaseType)obj, dest);
+			WriteEaseType((EaseType)obj, dest);
 			return;
 		case 210:
-			this.WriteSpecialObjectType((SpecialObjectType)obj, dest);
+			WriteSpecialObjectType((SpecialObjectType)obj, dest);
 			return;
 		case 211:
-			this.WriteActionType((ActionType)obj, dest);
+			WriteActionType((ActionType)obj, dest);
 			return;
 		case 212:
-			this.WriteExplosionTarget((ExplosionTarget)obj, dest);
+			WriteExplosionTarget((ExplosionTarget)obj, dest);
 			return;
 		// TimeType is nested in TimeData, and the cast needs that exact nested type.
 		case 213:
-			this.WriteTimeType((TimeData.TimeType)obj, dest);
+			WriteTimeType((TimeData.TimeType)obj, dest);
 			return;
 		case 214:
-			this.WriteTimeUnit((TimeUnit)obj, dest);
+			WriteTimeUnit((TimeUnit)obj, dest);
 			return;
 		case 215:
-			this.WriteTravelEventType((TravelEventType)obj, dest);
+			WriteTravelEventType((TravelEventType)obj, dest);
 			return;
 		case 216:
-			this.WriteTravelPriorityRoute((TravelPriorityRoute)obj, dest);
+			WriteTravelPriorityRoute((TravelPriorityRoute)obj, dest);
 			return;
 		case 217:
-			this.WriteTutorialOpeningBehavior((TutorialOpeningBehavior)obj, dest);
+			WriteTutorialOpeningBehavior((TutorialOpeningBehavior)obj, dest);
 			return;
 		case 218:
-			this.WriteTutorialDisplaySide((TutorialDisplaySide)obj, dest);
+			WriteTutorialDisplaySide((TutorialDisplaySide)obj, dest);
 			return;
 		case 219:
-			this.WriteIslandType((IslandType)obj, dest);
+			WriteIslandType((IslandType)obj, dest);
 			return;
 		case 220:
-			this.WriteShakeBehavior((ShakeBehavior)obj, dest);
+			WriteShakeBehavior((ShakeBehavior)obj, dest);
 			return;
 		case 221:
-			this.WriteTechGroup((TechGroup)obj, dest);
+			WriteTechGroup((TechGroup)obj, dest);
 			return;
 		case 222:
-			this.WriteMissionType((MissionType)obj, dest);
+			WriteMissionType((MissionType)obj, dest);
 			return;
 		case 223:
-			this.WriteDynamicCharacter((DynamicCharacter)obj, dest);
+			WriteDynamicCharacter((DynamicCharacter)obj, dest);
 			return;
 		case 224:
-			this.WriteSEASON((SEASON)obj, dest);
+			WriteSEASON((SEASON)obj, dest);
 			return;
 		case 225:
-			this.WriteRestrictionTarget((RestrictionTarget)obj, dest);
+			WriteRestrictionTarget((RestrictionTarget)obj, dest);
 			return;
 		case 226:
-			this.WriteEffectApplicationTime((EffectApplicationTime)obj, dest);
+			WriteEffectApplicationTime((EffectApplicationTime)obj, dest);
 			return;
 		// Cases 227 to 229 are enums nested in LeaderBoardDefinitionData. Each must be passed as
 		// its own nested type.
 		case 227:
-			this.WriteLeaderBoardOnEndBehaviour((LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour)obj, dest);
+			WriteLeaderBoardOnEndBehaviour((LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour)obj, dest);
 			return;
 		case 228:
-			this.WriteLeaderBoardUpdateScoreBehaviour((LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour)obj, dest);
+			WriteLeaderBoardUpdateScoreBehaviour((LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour)obj, dest);
 			return;
 		case 229:
-			this.WriteLeaderBoardScoreFormat((LeaderBoardDefinitionData.LeaderBoardScoreFormat)obj, dest);
+			WriteLeaderBoardScoreFormat((LeaderBoardDefinitionData.LeaderBoardScoreFormat)obj, dest);
 			return;
 		// Cases 230 and 231 take KeyValuePair structs, boxed in obj. Both type arguments must
 		// match exactly, so a KeyValuePair<string, object> will not unbox here. A null obj throws
 		// instead of reaching the writer.
 		case 230:
-			this.Write<string, string>((KeyValuePair<string, string>)obj, dest);
+			Write<string, string>((KeyValuePair<string, string>)obj, dest);
 			return;
 		// This is the key/value entry whose value is a PackageInfo. A PackageInfo passed alone
 		// uses key 180.
 		case 231:
-			this.Write<string, PackageInfo>((KeyValuePair<string, PackageInfo>)obj, dest);
+			Write<string, PackageInfo>((KeyValuePair<string, PackageInfo>)obj, dest);
 			return;
 		case 232:
-			this.WritePackageType((PackageType)obj, dest);
+			WritePackageType((PackageType)obj, dest);
 			return;
 		case 233:
-			this.WriteOBWStretch((OBWStretch)obj, dest);
+			WriteOBWStretch((OBWStretch)obj, dest);
 			return;
 		case 234:
-			this.WriteOBWTextAlignment((OBWTextAlignment)obj, dest);
+			WriteOBWTextAlignment((OBWTextAlignment)obj, dest);
 			return;
 		case 235:
-			this.WriteOBWLabelOverflow((OBWLabelOverflow)obj, dest);
+			WriteOBWLabelOverflow((OBWLabelOverflow)obj, dest);
 			return;
 		case 236:
-			this.WriteOBWLabelEffect((OBWLabelEffect)obj, dest);
+			WriteOBWLabelEffect((OBWLabelEffect)obj, dest);
 			return;
 		case 237:
-			this.WriteOBWInputType((OBWInputType)obj, dest);
+			WriteOBWInputType((OBWInputType)obj, dest);
 			return;
 		case 238:
-			this.WriteOBWKeyboardType((OBWKeyboardType)obj, dest);
+			WriteOBWKeyboardType((OBWKeyboardType)obj, dest);
 			return;
 		case 239:
-			this.WriteOBWValidationType((OBWValidationType)obj, dest);
+			WriteOBWValidationType((OBWValidationType)obj, dest);
 			return;
 		case 240:
-			this.WriteOBWKeyboardButton((OBWKeyboardButton)obj, dest);
+			WriteOBWKeyboardButton((OBWKeyboardButton)obj, dest);
 			return;
 		case 241:
-			this.WriteOBWLabelVerticalAlign((OBWLabelVerticalAlign)obj, dest);
+			WriteOBWLabelVerticalAlign((OBWLabelVerticalAlign)obj, dest);
 			return;
 		case 242:
-			this.WriteOBWScrollMovement((OBWScrollMovement)obj, dest);
+			WriteOBWScrollMovement((OBWScrollMovement)obj, dest);
 			return;
 		case 243:
-			this.WriteOBWScrollBarDirection((OBWScrollBarDirection)obj, dest);
+			WriteOBWScrollBarDirection((OBWScrollBarDirection)obj, dest);
 			return;
 		}
+}
+
+		/// <summary>
+		/// Reads into value with the reader chosen by key: the mirror of Serialize. A key with no
+		/// case reads nothing and gives null.
+		/// </summary>
+		protected override object Deserialize (int key, object value, ProtoReader source)
+		{
+		switch (key)
+		{
+		case 0:
+			return ReadArmorData((ArmorData)value, source);
+		case 1:
+			return ReadArmyUnitData((ArmyUnitData)value, source);
+		case 2:
+			return ReadBattleArenaData((BattleArenaData)value, source);
+		case 3:
+			return ReadBattleIAData((BattleIAData)value, source);
+		case 4:
+			return ReadBattleItemData((BattleItemData)value, source);
+		case 5:
+			return ReadBattleSequenceData((BattleSequenceData)value, source);
+		case 6:
+			return ReadBattleSupportData((BattleSupportData)value, source);
+		case 7:
+			return ReadBeastData((BeastData)value, source);
+		case 8:
+			return ReadBuildingData((BuildingData)value, source);
+		case 9:
+			return ReadCitizenData((CitizenData)value, source);
+		case 10:
+			return ReadCityData((CityData)value, source);
+		case 11:
+			return ReadShareStoryData((ShareStoryData)value, source);
+		case 12:
+			return ReadCollectionGroupData((CollectionGroupData)value, source);
+		case 13:
+			return ReadCollectionItemData((CollectionItemData)value, source);
+		case 14:
+			return ReadCollectionLineData((CollectionLineData)value, source);
+		case 15:
+			return ReadCollectionTreeData((CollectionTreeData)value, source);
+		case 16:
+			return ReadDungeonGroup((DungeonGroup)value, source);
+		case 17:
+			return ReadGachaData((GachaData)value, source);
+		case 18:
+			return ReadGameValues((GameValues)value, source);
+		case 19:
+			return ReadGameValuesSet((GameValuesSet)value, source);
+		case 20:
+			return ReadGenericResource((GenericResource)value, source);
+		case 21:
+			return ReadHeritageData((HeritageData)value, source);
+		case 22:
+			return ReadHeroData((HeroData)value, source);
+		case 23:
+			return ReadIslandData((IslandData)value, source);
+		case 24:
+			return ReadLegionData((LegionData)value, source);
+		case 25:
+			return ReadLocalNotificationData((LocalNotificationData)value, source);
+		case 26:
+			return ReadQuestData((QuestData)value, source);
+		case 27:
+			return ReadResourcesPackData((ResourcesPackData)value, source);
+		case 28:
+			return ReadSkillData((SkillData)value, source);
+		case 29:
+			return ReadSkillDataReference((SkillDataReference)value, source);
+		case 30:
+			return ReadTownData((TownData)value, source);
+		case 31:
+			return ReadTutorialData((TutorialData)value, source);
+		case 32:
+			return ReadXpTableData((XpTableData)value, source);
+		case 33:
+			return ReadCraftingCostData((CraftingCostData)value, source);
+		case 34:
+			return ReadResearchGroupData((ResearchGroupData)value, source);
+		case 35:
+			return ReadResearchItemData((ResearchItemData)value, source);
+		case 36:
+			return ReadRitualData((RitualData)value, source);
+		case 37:
+			return ReadSacrificeData((SacrificeData)value, source);
+		case 38:
+			return ReadGameNotificationData((GameNotificationData)value, source);
+		case 39:
+			return ReadCampaignData((CampaignData)value, source);
+		case 40:
+			return ReadCurrencyConversionRate((CurrencyConversionRate)value, source);
+		case 41:
+			return ReadLootPoolData((LootPoolData)value, source);
+		case 42:
+			return ReadEventData((EventData)value, source);
+		case 43:
+			return ReadTipsCategoryData((TipsCategoryData)value, source);
+		case 44:
+			return ReadQuestRandomPoolData((QuestRandomPoolData)value, source);
+		case 45:
+			return ReadLeaderBoardDefinitionData((LeaderBoardDefinitionData)value, source);
+		case 46:
+			return ReadLeaderBoardRewardData((LeaderBoardRewardData)value, source);
+		case 47:
+			return ReadMailData((MailData)value, source);
+		case 48:
+			return ReadObjectiveData((ObjectiveData)value, source);
+		case 49:
+			return ReadPopUpData((PopUpData)value, source);
+		case 50:
+			return ReadLocalMessageData((LocalMessageData)value, source);
+		case 51:
+			return ReadQuizzPoolData((QuizzPoolData)value, source);
+		case 52:
+			return ReadDailyAdventureData((DailyAdventureData)value, source);
+		case 53:
+			return ReadDailyAdventureCategoryData((DailyAdventureCategoryData)value, source);
+		case 54:
+			return ReadWheelGiftPoolData((WheelGiftPoolData)value, source);
+		case 55:
+			return ReadBoatMissionPool((BoatMissionPool)value, source);
+		case 56:
+			return ReadAdditionalPackageData((AdditionalPackageData)value, source);
+		case 57:
+			return ReadArenaLeagueData((ArenaLeagueData)value, source);
+		case 58:
+			return ReadArenaData((ArenaData)value, source);
+		case 59:
+			return ReadEditableBadgeData((EditableBadgeData)value, source);
+		case 60:
+			return ReadEditableBadgeListData((EditableBadgeListData)value, source);
+		case 61:
+			return ReadSoundData((SoundData)value, source);
+		case 62:
+			return ReadLocalizedStringData((LocalizedStringData)value, source);
+		case 63:
+			return ReadArmyUnitDefinitionData((ArmyUnitDefinitionData)value, source);
+		case 64:
+			return ReadHeroDefinitionData((HeroDefinitionData)value, source);
+		case 65:
+			return ReadBeastDefinitionData((BeastDefinitionData)value, source);
+		case 66:
+			return ReadLegionDefinitionData((LegionDefinitionData)value, source);
+		case 67:
+			return ReadCoinPackData((CoinPackData)value, source);
+		case 68:
+			return ReadBeastModelData((BeastModelData)value, source);
+		case 69:
+			return ReadHeroModelData((HeroModelData)value, source);
+		case 70:
+			return ReadLegionModelData((LegionModelData)value, source);
+		case 71:
+			return ReadGameDataReference((GameDataReference<CraftingCostData>)value, source);
+		case 72:
+			return ReadGameDataReference((GameDataReference<SkillData>)value, source);
+		case 73:
+			return ReadGameDataReference((GameDataReference<ArmorData>)value, source);
+		case 74:
+			return ReadGameDataReference((GameDataReference<XpTableData>)value, source);
+		case 75:
+			return ReadGameDataReference((GameDataReference<ShareStoryData>)value, source);
+		case 76:
+			return ReadGameDataReference((GameDataReference<SoundData>)value, source);
+		case 77:
+			return ReadGameDataReference((GameDataReference<AdditionalPackageData>)value, source);
+		case 78:
+			return ReadGameDataReference((GameDataReference<BattleSupportData>)value, source);
+		case 79:
+			return ReadGameDataReference((GameDataReference<BattleIAData>)value, source);
+		case 80:
+			return ReadGameDataReference((GameDataReference<BattleArenaData>)value, source);
+		case 81:
+			return ReadGameDataReference((GameDataReference<LootPoolData>)value, source);
+		case 82:
+			return ReadGameDataReference((GameDataReference<ArmyUnitData>)value, source);
+		case 83:
+			return ReadGameDataReference((GameDataReference<CitizenData>)value, source);
+		case 84:
+			return ReadGameDataReference((GameDataReference<CampaignData>)value, source);
+		case 85:
+			return ReadGameDataReference((GameDataReference<CityData>)value, source);
+		case 86:
+			return ReadGameDataReference((GameDataReference<HeroData>)value, source);
+		case 87:
+			return ReadGameDataReference((GameDataReference<BeastData>)value, source);
+		case 88:
+			return ReadGameDataReference((GameDataReference<LegionData>)value, source);
+		case 89:
+			return ReadGameDataReference((GameDataReference<GachaData>)value, source);
+		case 90:
+			return ReadGameDataReference((GameDataReference<GenericResource>)value, source);
+		case 91:
+			return ReadGameDataReference((GameDataReference<BattleItemData>)value, source);
+		case 92:
+			return ReadGameDataReference((GameDataReference<HeritageData>)value, source);
+		case 93:
+			return ReadGameDataReference((GameDataReference<BuildingData>)value, source);
+		case 94:
+			return ReadGameDataReference((GameDataReference<ResearchGroupData>)value, source);
+		case 95:
+			return ReadGameDataReference((GameDataReference<BattleSequenceData>)value, source);
+		case 96:
+			return ReadGameDataReference((GameDataReference<QuizzPoolData>)value, source);
+		case 97:
+			return ReadGameDataReference((GameDataReference<QuestData>)value, source);
+		case 98:
+			return ReadGameDataReference((GameDataReference<ObjectiveData>)value, source);
+		case 99:
+			return ReadGameDataReference((GameDataReference<LeaderBoardDefinitionData>)value, source);
+		case 100:
+			return ReadOBWContainerModel((OBWContainerModel)value, source);
+		case 101:
+			return ReadOBWSpriteModel((OBWSpriteModel)value, source);
+		case 102:
+			return ReadOBWProgressBarModel((OBWProgressBarModel)value, source);
+		case 103:
+			return ReadOBWButtonModel((OBWButtonModel)value, source);
+		case 104:
+			return ReadOBWEditTextModel((OBWEditTextModel)value, source);
+		case 105:
+			return ReadOBWImageModel((OBWImageModel)value, source);
+		case 106:
+			return ReadOBWLabelModel((OBWLabelModel)value, source);
+		case 107:
+			return ReadOBWScrollAreaModel((OBWScrollAreaModel)value, source);
+		case 108:
+			return ReadOBWScrollBarModel((OBWScrollBarModel)value, source);
+		case 109:
+			return ReadOBWSkeletonModel((OBWSkeletonModel)value, source);
+		case 110:
+			return ReadOBWReferenceModel((OBWReferenceModel)value, source);
+		case 111:
+			return ReadOBWToggleModel((OBWToggleModel)value, source);
+		case 112:
+			return ReadGameData((GameData)value, source);
+		case 113:
+			return ReadBasicDefinitionData((BasicDefinitionData)value, source);
+		case 114:
+			return ReadBattleDefinitionData((BattleDefinitionData)value, source);
+		case 115:
+			return ReadBattleEventData((BattleEventData)value, source);
+		case 116:
+			return ReadBattleTargetDefinition((BattleTargetDefinition)value, source);
+		case 117:
+			return ReadBattleTeamData((BattleTeamData)value, source);
+		case 118:
+			return ReadBattleWaveData((BattleWaveData)value, source);
+		case 119:
+			return ReadBuildingAttribute((BuildingAttribute)value, source);
+		case 120:
+			return ReadChatData((ChatData)value, source);
+		case 121:
+			return ReadCinematicActionData((CinematicActionData)value, source);
+		case 122:
+			return ReadCinematicData((CinematicData)value, source);
+		case 123:
+			return ReadCinematicSequenceData((CinematicSequenceData)value, source);
+		case 124:
+			return ReadCurrencyPackData((CurrencyPackData)value, source);
+		case 125:
+			return ReadConfigData((ConfigData)value, source);
+		case 126:
+			return ReadCostData((CostData)value, source);
+		case 127:
+			return ReadCraftingSlotData((CraftingSlotData)value, source);
+		case 128:
+			return ReadGameAnimationData((GameAnimationData)value, source);
+		case 129:
+			return ReadGemPackData((GemPackData)value, source);
+		case 130:
+			return ReadIntInterval(value == null ? default(IntInterval) : (IntInterval)value, source);
+		case 131:
+			return ReadFloatInterval(value == null ? default(FloatInterval) : (FloatInterval)value, source);
+		case 132:
+			return ReadDecayData(value == null ? default(DecayData) : (DecayData)value, source);
+		case 133:
+			return ReadVector3Data(value == null ? default(Vector3Data) : (Vector3Data)value, source);
+		case 134:
+			return ReadVecto2Data(value == null ? default(Vecto2Data) : (Vecto2Data)value, source);
+		case 135:
+			return ReadLevelData((LevelData)value, source);
+		case 136:
+			return ReadColor4BData(value == null ? default(Color4BData) : (Color4BData)value, source);
+		case 137:
+			return ReadIslandLocationData((IslandLocationData)value, source);
+		case 138:
+			return ReadLootData((LootData)value, source);
+		case 139:
+			return ReadObtainConditionData((ObtainConditionData)value, source);
+		case 140:
+			return ReadPredicateData((PredicateData)value, source);
+		case 141:
+			return ReadProjectileData((ProjectileData)value, source);
+		case 142:
+			return ReadRewardData((RewardData)value, source);
+		case 143:
+			return ReadSkillEffectAnimationData((SkillEffectAnimationData)value, source);
+		case 144:
+			return ReadSkillEffectAnimationElementData((SkillEffectAnimationElementData)value, source);
+		case 145:
+			return ReadSkillEffectData((SkillEffectData)value, source);
+		case 146:
+			return ReadSoundDefinitionData((SoundDefinitionData)value, source);
+		case 147:
+			return ReadTimeData((TimeData)value, source);
+		case 148:
+			return ReadTimeLength((TimeLength)value, source);
+		case 149:
+			return ReadTowerData((TowerData)value, source);
+		case 150:
+			return ReadTownSlotData((TownSlotData)value, source);
+		case 151:
+			return ReadTravelEventData((TravelEventData)value, source);
+		case 152:
+			return ReadTutorialDialogData((TutorialDialogData)value, source);
+		case 153:
+			return ReadVisualDefinitionData((VisualDefinitionData)value, source);
+		case 154:
+			return ReadWorldMapLocation((WorldMapLocation)value, source);
+		case 155:
+			return ReadWorldObjectData((WorldObjectData)value, source);
+		case 156:
+			return ReadEvolutionData((EvolutionData)value, source);
+		case 157:
+			return ReadGachaPackData((GachaPackData)value, source);
+		case 158:
+			return ReadBattleUnitModelData((BattleUnitModelData)value, source);
+		case 159:
+			return ReadMissionData((MissionData)value, source);
+		case 160:
+			return ReadRefillCurrencyData((RefillCurrencyData)value, source);
+		case 161:
+			return ReadCurrencyRangeData((CurrencyRangeData)value, source);
+		case 162:
+			return ReadCinematicInterfaceData((CinematicInterfaceData)value, source);
+		case 163:
+			return ReadCinematicCharacterData((CinematicCharacterData)value, source);
+		case 164:
+			return ReadTeamRestrictionData((TeamRestrictionData)value, source);
+		case 165:
+			return ReadPassiveSkillData((PassiveSkillData)value, source);
+		case 166:
+			return ReadResearchValueData((ResearchValueData)value, source);
+		case 167:
+			return ReadTipsData((TipsData)value, source);
+		case 168:
+			return ReadUnlockQuestEventData((UnlockQuestEventData)value, source);
+		case 169:
+			return ReadOnlineSaveFrequencyData((OnlineSaveFrequencyData)value, source);
+		case 170:
+			return ReadInAppBundleData((InAppBundleData)value, source);
+		case 171:
+			return ReadSpecialOfferData((SpecialOfferData)value, source);
+		case 172:
+			return ReadQuizzData((QuizzData)value, source);
+		case 173:
+			return ReadQuizzAnswerData((QuizzAnswerData)value, source);
+		case 174:
+			return ReadEvoVisualData((EvoVisualData)value, source);
+		case 175:
+			return ReadWheelGiftData((WheelGiftData)value, source);
+		case 176:
+			return ReadBoatMissionData((BoatMissionData)value, source);
+		case 177:
+			return ReadSpineSwitchableData((SpineSwitchableData)value, source);
+		case 178:
+			return ReadGameDataReference((GameDataReference)value, source);
+		case 179:
+			return ReadAssetIndex((AssetIndex)value, source);
+		case 180:
+			return ReadPackageInfo((PackageInfo)value, source);
+		case 181:
+			return ReadByteData((ByteData)value, source);
+		case 182:
+			return ReadSpineSwitchablePresetData((SpineSwitchablePresetData)value, source);
+		case 183:
+			return ReadOBWBehaviorModel((OBWBehaviorModel)value, source);
+		case 184:
+			return ReadOBWElementModel((OBWElementModel)value, source);
+		case 185:
+			return ReadAchievement((Achievement)value, source);
+		case 186:
+			return ReadUnitGenders(value == null ? default(UnitGenders) : (UnitGenders)value, source);
+		case 187:
+			return ReadAgeGroup(value == null ? default(AgeGroup) : (AgeGroup)value, source);
+		case 188:
+			return ReadRaces(value == null ? default(Races) : (Races)value, source);
+		case 189:
+			return ReadUnitClasses(value == null ? default(UnitClasses) : (UnitClasses)value, source);
+		case 190:
+			return ReadUnitElements(value == null ? default(UnitElements) : (UnitElements)value, source);
+		case 191:
+			return ReadLegionFormationType(value == null ? default(LegionFormationType) : (LegionFormationType)value, source);
+		case 192:
+			return ReadValueInterpolation(value == null ? default(ValueInterpolation) : (ValueInterpolation)value, source);
+		case 193:
+			return ReadBattleEventBehavior(value == null ? default(BattleEventBehavior) : (BattleEventBehavior)value, source);
+		case 194:
+			return ReadBattleSide(value == null ? default(BattleSide) : (BattleSide)value, source);
+		case 195:
+			return ReadBattleTarget(value == null ? default(BattleTarget) : (BattleTarget)value, source);
+		case 196:
+			return ReadBattlePriorityTarget(value == null ? default(BattlePriorityTarget) : (BattlePriorityTarget)value, source);
+		case 197:
+			return ReadLocationType(value == null ? default(LocationType) : (LocationType)value, source);
+		case 198:
+			return ReadCurrencies(value == null ? default(Currencies) : (Currencies)value, source);
+		case 199:
+			return ReadGameAnimationType(value == null ? default(GameAnimationType) : (GameAnimationType)value, source);
+		case 200:
+			return ReadGenericResourceType(value == null ? default(GenericResourceType) : (GenericResourceType)value, source);
+		case 201:
+			return ReadIslandLocationType(value == null ? default(IslandLocationType) : (IslandLocationType)value, source);
+		case 202:
+			return ReadDisplayActionType(value == null ? default(LocalNotificationData.DisplayActionType) : (LocalNotificationData.DisplayActionType)value, source);
+		case 203:
+			return ReadQuestType(value == null ? default(QuestType) : (QuestType)value, source);
+		case 204:
+			return ReadQuestCategory(value == null ? default(QuestCategory) : (QuestCategory)value, source);
+		case 205:
+			return ReadAISkillGoal(value == null ? default(AISkillGoal) : (AISkillGoal)value, source);
+		case 206:
+			return ReadAISkillZone(value == null ? default(AISkillZone) : (AISkillZone)value, source);
+		case 207:
+			return ReadAISkillPower(value == null ? default(AISkillPower) : (AISkillPower)value, source);
+		case 208:
+			return ReadAnimationType(value == null ? default(AnimationType) : (AnimationType)value, source);
+		case 209:
+			return ReadEaseType(value == null ? default(EaseType) : (EaseType)value, source);
+		case 210:
+			return ReadSpecialObjectType(value == null ? default(SpecialObjectType) : (SpecialObjectType)value, source);
+		case 211:
+			return ReadActionType(value == null ? default(ActionType) : (ActionType)value, source);
+		case 212:
+			return ReadExplosionTarget(value == null ? default(ExplosionTarget) : (ExplosionTarget)value, source);
+		case 213:
+			return ReadTimeType(value == null ? default(TimeData.TimeType) : (TimeData.TimeType)value, source);
+		case 214:
+			return ReadTimeUnit(value == null ? default(TimeUnit) : (TimeUnit)value, source);
+		case 215:
+			return ReadTravelEventType(value == null ? default(TravelEventType) : (TravelEventType)value, source);
+		case 216:
+			return ReadTravelPriorityRoute(value == null ? default(TravelPriorityRoute) : (TravelPriorityRoute)value, source);
+		case 217:
+			return ReadTutorialOpeningBehavior(value == null ? default(TutorialOpeningBehavior) : (TutorialOpeningBehavior)value, source);
+		case 218:
+			return ReadTutorialDisplaySide(value == null ? default(TutorialDisplaySide) : (TutorialDisplaySide)value, source);
+		case 219:
+			return ReadIslandType(value == null ? default(IslandType) : (IslandType)value, source);
+		case 220:
+			return ReadShakeBehavior(value == null ? default(ShakeBehavior) : (ShakeBehavior)value, source);
+		case 221:
+			return ReadTechGroup(value == null ? default(TechGroup) : (TechGroup)value, source);
+		case 222:
+			return ReadMissionType(value == null ? default(MissionType) : (MissionType)value, source);
+		case 223:
+			return ReadDynamicCharacter(value == null ? default(DynamicCharacter) : (DynamicCharacter)value, source);
+		case 224:
+			return ReadSEASON(value == null ? default(SEASON) : (SEASON)value, source);
+		case 225:
+			return ReadRestrictionTarget(value == null ? default(RestrictionTarget) : (RestrictionTarget)value, source);
+		case 226:
+			return ReadEffectApplicationTime(value == null ? default(EffectApplicationTime) : (EffectApplicationTime)value, source);
+		case 227:
+			return ReadLeaderBoardOnEndBehaviour(value == null ? default(LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour) : (LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour)value, source);
+		case 228:
+			return ReadLeaderBoardUpdateScoreBehaviour(value == null ? default(LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour) : (LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour)value, source);
+		case 229:
+			return ReadLeaderBoardScoreFormat(value == null ? default(LeaderBoardDefinitionData.LeaderBoardScoreFormat) : (LeaderBoardDefinitionData.LeaderBoardScoreFormat)value, source);
+		case 230:
+			return Read<string, string>(value == null ? default(KeyValuePair<string, string>) : (KeyValuePair<string, string>)value, source);
+		case 231:
+			return Read<string, PackageInfo>(value == null ? default(KeyValuePair<string, PackageInfo>) : (KeyValuePair<string, PackageInfo>)value, source);
+		case 232:
+			return ReadPackageType(value == null ? default(PackageType) : (PackageType)value, source);
+		case 233:
+			return ReadOBWStretch(value == null ? default(OBWStretch) : (OBWStretch)value, source);
+		case 234:
+			return ReadOBWTextAlignment(value == null ? default(OBWTextAlignment) : (OBWTextAlignment)value, source);
+		case 235:
+			return ReadOBWLabelOverflow(value == null ? default(OBWLabelOverflow) : (OBWLabelOverflow)value, source);
+		case 236:
+			return ReadOBWLabelEffect(value == null ? default(OBWLabelEffect) : (OBWLabelEffect)value, source);
+		case 237:
+			return ReadOBWInputType(value == null ? default(OBWInputType) : (OBWInputType)value, source);
+		case 238:
+			return ReadOBWKeyboardType(value == null ? default(OBWKeyboardType) : (OBWKeyboardType)value, source);
+		case 239:
+			return ReadOBWValidationType(value == null ? default(OBWValidationType) : (OBWValidationType)value, source);
+		case 240:
+			return ReadOBWKeyboardButton(value == null ? default(OBWKeyboardButton) : (OBWKeyboardButton)value, source);
+		case 241:
+			return ReadOBWLabelVerticalAlign(value == null ? default(OBWLabelVerticalAlign) : (OBWLabelVerticalAlign)value, source);
+		case 242:
+			return ReadOBWScrollMovement(value == null ? default(OBWScrollMovement) : (OBWScrollMovement)value, source);
+		case 243:
+			return ReadOBWScrollBarDirection(value == null ? default(OBWScrollBarDirection) : (OBWScrollBarDirection)value, source);
+		}
+		return null;
 }
 
 }

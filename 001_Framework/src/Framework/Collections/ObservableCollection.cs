@@ -1,0 +1,6 @@
+namespace Framework.Collections
+{
+    public class ObservableCollection<T> : System.Collections.ObjectModel.ObservableCollection<T>
+    {
+    }
+}

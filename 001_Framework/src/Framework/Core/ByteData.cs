@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Framework.Core
+{
+    [ProtoContract]
+    public class ByteData
+    {
+    }
+}

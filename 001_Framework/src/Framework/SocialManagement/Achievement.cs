@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Framework.SocialManagement
+{
+    [ProtoContract]
+    public class Achievement
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace TheWallData.Data
+{
+	public enum LocationType { Left, Right, Top, Bottom, Center, TopLeft, TopRight, BottomLeft, BottomRight }
+}

@@ -1,0 +1,4 @@
+namespace TheWallData.Data
+{
+	public enum TimeUnit { SECONDS, MINUTES, HOURS, DAYS, WEEKS, MONTH }
+}

@@ -1,0 +1,4 @@
+namespace TheWallData.Data
+{
+	public enum TutorialOpeningBehavior { None }
+}
