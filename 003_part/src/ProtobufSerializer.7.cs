@@ -776,4 +776,539 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     WriteRewardData(reward, writer);
     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
   }
+
+  private static void WriteTravelEventData(TheWallData.Data.TravelEventData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.TravelEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.TravelEventData), obj.GetType());
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    switch (obj.eventType) { case TheWallData.Data.TravelEventType.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.TravelEventType.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.eventType); break; }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+    switch (obj.priorityRoute) { case TheWallData.Data.TravelPriorityRoute.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.TravelPriorityRoute.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.priorityRoute); break; }
+    if (obj.location != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.location, dest); WriteWorldMapLocation(obj.location, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.timeLength != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.timeLength, dest); WriteTimeLength(obj.timeLength, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.customValue != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.customValue, dest); }
+  }
+
+  private static TheWallData.Data.TravelEventData ReadTravelEventData(TheWallData.Data.TravelEventData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.TravelEventData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.eventType = ReadTravelEventType(value.eventType, source); break;
+        case 2: value.priorityRoute = ReadTravelPriorityRoute(value.priorityRoute, source); break;
+        case 3: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.location = ReadWorldMapLocation(value.location, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 4: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.timeLength = ReadTimeLength(value.timeLength, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 5: value.customValue = source.ReadString(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.TravelEventData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteTutorialDialogData(TheWallData.Data.TutorialDialogData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.TutorialDialogData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.TutorialDialogData), obj.GetType());
+    if (obj.text != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.text, dest); }
+    if (obj.tips != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.tips, dest); }
+    if (obj.buttonText != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.buttonText, dest); }
+    if (obj.buttonScript != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.buttonScript, dest); }
+    if (obj.cinematicInterfaces != null) foreach (TheWallData.Data.CinematicInterfaceData item in obj.cinematicInterfaces) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); WriteCinematicInterfaceData(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.OnStartDialogScript != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.OnStartDialogScript, dest); }
+    if (obj.OnEndDialogScript != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.OnEndDialogScript, dest); }
+    if (obj.playSound != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.playSound, dest); WriteGameDataReference(obj.playSound, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.playMusic != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.playMusic, dest); WriteGameDataReference(obj.playMusic, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.musicState != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.musicState, dest); }
+    if (obj.musicStateGroup != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.musicStateGroup, dest); }
+  }
+
+  private static TheWallData.Data.TutorialDialogData ReadTutorialDialogData(TheWallData.Data.TutorialDialogData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.TutorialDialogData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.text = source.ReadString(); break;
+        case 2: value.tips = source.ReadString(); break;
+        case 3: value.buttonText = source.ReadString(); break;
+        case 4: value.buttonScript = source.ReadString(); break;
+        case 5: { System.Collections.Generic.List<TheWallData.Data.CinematicInterfaceData> list = value.cinematicInterfaces ?? new System.Collections.Generic.List<TheWallData.Data.CinematicInterfaceData>(); do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); list.Add(ReadCinematicInterfaceData(null, source)); ProtoBuf.ProtoReader.EndSubItem(token, source); } while (source.TryReadFieldHeader(5)); value.cinematicInterfaces = list; break; }
+        case 6: value.OnStartDialogScript = source.ReadString(); break;
+        case 7: value.OnEndDialogScript = source.ReadString(); break;
+        case 8: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.playSound = (SolvaRexData.GameDataReference<Framework.Data.SoundData>)ReadGameDataReference(value.playSound, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 9: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.playMusic = (SolvaRexData.GameDataReference<Framework.Data.SoundData>)ReadGameDataReference(value.playMusic, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 10: value.musicState = source.ReadString(); break;
+        case 11: value.musicStateGroup = source.ReadString(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.TutorialDialogData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteVisualDefinitionData(TheWallData.Data.VisualDefinitionData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.VisualDefinitionData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.VisualDefinitionData), obj.GetType());
+    if (obj.spineTextureName != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.spineTextureName, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(null, dest); WriteVector3Data(obj.volume, dest); ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.scale, dest);
+    if (obj.previewIcon != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.previewIcon, dest); }
+    if (obj.previewIconAtlas != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.previewIconAtlas, dest); }
+    if (obj.optionalJson != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.optionalJson, dest); }
+    if (obj.switchables != null) foreach (Framework.Data.SpineSwitchableData item in obj.switchables) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); WriteSpineSwitchableData(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token8 = ProtoBuf.ProtoWriter.StartSubItem(null, dest); WriteVector3Data(obj.previewOffset, dest); ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.previewScale, dest);
+    if (obj.requiredAdditionnalData != null) foreach (SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> item in obj.requiredAdditionnalData) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); WriteGameDataReference(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+  }
+
+  private static TheWallData.Data.VisualDefinitionData ReadVisualDefinitionData(TheWallData.Data.VisualDefinitionData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.VisualDefinitionData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.spineTextureName = source.ReadString(); break;
+        case 2: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.volume = ReadVector3Data(value.volume, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 3: value.scale = source.ReadSingle(); break;
+        case 4: value.previewIcon = source.ReadString(); break;
+        case 5: value.previewIconAtlas = source.ReadString(); break;
+        case 6: value.optionalJson = source.ReadString(); break;
+        case 7: { System.Collections.Generic.List<Framework.Data.SpineSwitchableData> list = value.switchables ?? new System.Collections.Generic.List<Framework.Data.SpineSwitchableData>(); do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); list.Add(ReadSpineSwitchableData(null, source)); ProtoBuf.ProtoReader.EndSubItem(token, source); } while (source.TryReadFieldHeader(7)); value.switchables = list; break; }
+        case 8: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.previewOffset = ReadVector3Data(value.previewOffset, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 9: value.previewScale = source.ReadSingle(); break;
+        case 10: { System.Collections.Generic.List<SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData>> list = value.requiredAdditionnalData ?? new System.Collections.Generic.List<SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData>>(); do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); list.Add((SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData>)ReadGameDataReference(null, source)); ProtoBuf.ProtoReader.EndSubItem(token, source); } while (source.TryReadFieldHeader(10)); value.requiredAdditionnalData = list; break; }
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.VisualDefinitionData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteWorldMapLocation(TheWallData.Data.WorldMapLocation obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.WorldMapLocation)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.WorldMapLocation), obj.GetType());
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    switch (obj.island) { case TheWallData.Data.IslandType.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.IslandType.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.island); break; }
+    if (obj.locationID != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.locationID, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(null, dest); WriteVector3Data(obj.spawnLocation, dest); ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(null, dest); WriteVector3Data(obj.spawnOrientation, dest); ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+  }
+
+  private static TheWallData.Data.WorldMapLocation ReadWorldMapLocation(TheWallData.Data.WorldMapLocation value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.WorldMapLocation(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.island = ReadIslandType(value.island, source); break;
+        case 2: value.locationID = source.ReadString(); break;
+        case 3: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.spawnLocation = ReadVector3Data(value.spawnLocation, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 4: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.spawnOrientation = ReadVector3Data(value.spawnOrientation, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.WorldMapLocation(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteWorldObjectData(TheWallData.Data.WorldObjectData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.WorldObjectData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.WorldObjectData), obj.GetType());
+    if (obj.prefabName != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.prefabName, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(null, dest); WriteVector3Data(obj.initPosition, dest); ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.scale, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(null, dest); WriteVector3Data(obj.initRotation, dest); ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(obj.isBreakable, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+    switch (obj.shakeBehavior) { case TheWallData.Data.ShakeBehavior.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.ShakeBehavior.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.shakeBehavior); break; }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.shakeScale, dest);
+  }
+
+  private static TheWallData.Data.WorldObjectData ReadWorldObjectData(TheWallData.Data.WorldObjectData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.WorldObjectData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.prefabName = source.ReadString(); break;
+        case 2: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.initPosition = ReadVector3Data(value.initPosition, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 3: value.scale = source.ReadSingle(); break;
+        case 4: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.initRotation = ReadVector3Data(value.initRotation, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 5: value.isBreakable = source.ReadBoolean(); break;
+        case 6: value.shakeBehavior = ReadShakeBehavior(value.shakeBehavior, source); break;
+        case 7: value.shakeScale = source.ReadSingle(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.WorldObjectData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteEvolutionData(TheWallData.Data.EvolutionData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.EvolutionData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.EvolutionData), obj.GetType());
+    if (obj.cost != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.cost, dest); WriteGameDataReference(obj.cost, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.evoMultiplicator, dest);
+    if (obj.skill != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.skill, dest); WriteGameDataReference(obj.skill, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.skillToRemove != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.skillToRemove, dest); WriteGameDataReference(obj.skillToRemove, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+  }
+
+  private static TheWallData.Data.EvolutionData ReadEvolutionData(TheWallData.Data.EvolutionData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.EvolutionData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.cost = (SolvaRexData.GameDataReference<TheWallData.Data.CraftingCostData>)ReadGameDataReference(value.cost, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 2: value.evoMultiplicator = source.ReadSingle(); break;
+        case 3: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.skill = (SolvaRexData.GameDataReference<TheWallData.Data.SkillData>)ReadGameDataReference(value.skill, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 4: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.skillToRemove = (SolvaRexData.GameDataReference<TheWallData.Data.SkillData>)ReadGameDataReference(value.skillToRemove, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.EvolutionData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteGachaPackData(TheWallData.Data.GachaPackData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.GachaPackData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.GachaPackData), obj.GetType());
+    if (obj.cost != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.cost, dest); WriteCostData(obj.cost, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(obj.amount, dest);
+    if (obj.extraText != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.extraText, dest); }
+  }
+
+  private static TheWallData.Data.GachaPackData ReadGachaPackData(TheWallData.Data.GachaPackData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.GachaPackData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.cost = ReadCostData(value.cost, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 2: value.amount = source.ReadInt32(); break;
+        case 3: value.extraText = source.ReadString(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.GachaPackData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteCurrencyRangeData(GameScripts.CurrencyRangeData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(GameScripts.CurrencyRangeData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameScripts.CurrencyRangeData), obj.GetType());
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(obj.maxValue, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.gemsConversionRate, dest);
+  }
+
+  private static GameScripts.CurrencyRangeData ReadCurrencyRangeData(GameScripts.CurrencyRangeData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new GameScripts.CurrencyRangeData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.maxValue = source.ReadInt32(); break;
+        case 2: value.gemsConversionRate = source.ReadSingle(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new GameScripts.CurrencyRangeData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteCinematicInterfaceData(TheWallData.Data.CinematicInterfaceData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.CinematicInterfaceData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.CinematicInterfaceData), obj.GetType());
+    if (obj.interfaceReference != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.interfaceReference, dest); }
+    if (obj.character != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.character, dest); WriteCinematicCharacterData(obj.character, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+  }
+
+  private static TheWallData.Data.CinematicInterfaceData ReadCinematicInterfaceData(TheWallData.Data.CinematicInterfaceData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.CinematicInterfaceData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.interfaceReference = source.ReadString(); break;
+        case 2: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.character = ReadCinematicCharacterData(value.character, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.CinematicInterfaceData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteCinematicCharacterData(TheWallData.Data.CinematicCharacterData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.CinematicCharacterData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.CinematicCharacterData), obj.GetType());
+    if (obj.hero != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.hero, dest); WriteBattleUnitModelData(obj.hero, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.beast != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.beast, dest); WriteBattleUnitModelData(obj.beast, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.armyUnit != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.armyUnit, dest); WriteGameDataReference(obj.armyUnit, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.citizen != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.citizen, dest); WriteGameDataReference(obj.citizen, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+    switch (obj.DynamicCharacter) { case TheWallData.Data.DynamicCharacter.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.DynamicCharacter.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.DynamicCharacter); break; }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+    switch (obj.side) { case TheWallData.Data.TutorialDisplaySide.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.TutorialDisplaySide.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.side); break; }
+  }
+
+  private static TheWallData.Data.CinematicCharacterData ReadCinematicCharacterData(TheWallData.Data.CinematicCharacterData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.CinematicCharacterData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.hero = (TheWallData.Data.HeroModelData)ReadBattleUnitModelData(value.hero, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 2: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.beast = (TheWallData.Data.BeastModelData)ReadBattleUnitModelData(value.beast, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 3: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.armyUnit = (SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData>)ReadGameDataReference(value.armyUnit, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 4: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.citizen = (SolvaRexData.GameDataReference<TheWallData.Data.CitizenData>)ReadGameDataReference(value.citizen, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 5: value.DynamicCharacter = ReadDynamicCharacter(value.DynamicCharacter, source); break;
+        case 6: value.side = ReadTutorialDisplaySide(value.side, source); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.CinematicCharacterData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteTeamRestrictionData(TheWallData.Data.TeamRestrictionData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.TeamRestrictionData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.TeamRestrictionData), obj.GetType());
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    switch (obj.AllowedElement) { case TheWallData.Data.UnitElements.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.UnitElements.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.AllowedElement); break; }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+    switch (obj.restrictionTarget) { case TheWallData.Data.RestrictionTarget.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.RestrictionTarget.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.restrictionTarget); break; }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+    switch (obj.requiredRace) { case TheWallData.Data.Races.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.Races.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.requiredRace); break; }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+    switch (obj.requiredGender) { case TheWallData.Data.UnitGenders.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.UnitGenders.None, dest); break; case TheWallData.Data.UnitGenders.Male: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.UnitGenders.Male, dest); break; case TheWallData.Data.UnitGenders.Female: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.UnitGenders.Female, dest); break; case TheWallData.Data.UnitGenders.Other: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.UnitGenders.Other, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.requiredGender); break; }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(null, dest); WriteIntInterval(obj.requiredStarRange, dest); ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+    switch (obj.allowedSeason) { case TheWallData.Data.SEASON.None: ProtoBuf.ProtoWriter.WriteInt32((int)TheWallData.Data.SEASON.None, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.allowedSeason); break; }
+  }
+
+  private static TheWallData.Data.TeamRestrictionData ReadTeamRestrictionData(TheWallData.Data.TeamRestrictionData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.TeamRestrictionData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.AllowedElement = ReadUnitElements(value.AllowedElement, source); break;
+        case 2: value.restrictionTarget = ReadRestrictionTarget(value.restrictionTarget, source); break;
+        case 3: value.requiredRace = ReadRaces(value.requiredRace, source); break;
+        case 4: value.requiredGender = ReadUnitGenders(value.requiredGender, source); break;
+        case 5: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.requiredStarRange = ReadIntInterval(value.requiredStarRange, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 6: value.allowedSeason = ReadSEASON(value.allowedSeason, source); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.TeamRestrictionData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WritePassiveSkillData(GameScripts.PassiveSkillData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(GameScripts.PassiveSkillData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameScripts.PassiveSkillData), obj.GetType());
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    switch (obj.applicationTime) { case GameScripts.EffectApplicationTime.BEFORE_BATTLE: ProtoBuf.ProtoWriter.WriteInt32((int)GameScripts.EffectApplicationTime.BEFORE_BATTLE, dest); break; case GameScripts.EffectApplicationTime.AFTER_BATTLE: ProtoBuf.ProtoWriter.WriteInt32((int)GameScripts.EffectApplicationTime.AFTER_BATTLE, dest); break; case GameScripts.EffectApplicationTime.ONCE_AT_START: ProtoBuf.ProtoWriter.WriteInt32((int)GameScripts.EffectApplicationTime.ONCE_AT_START, dest); break; case GameScripts.EffectApplicationTime.LOOP_AFTER: ProtoBuf.ProtoWriter.WriteInt32((int)GameScripts.EffectApplicationTime.LOOP_AFTER, dest); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.applicationTime); break; }
+    if (obj.skillReference != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.skillReference, dest); WriteGameDataReference(obj.skillReference, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.valueInterval, dest);
+    if (obj.teamRestrictions != null) foreach (TheWallData.Data.TeamRestrictionData item in obj.teamRestrictions) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); WriteTeamRestrictionData(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+  }
+
+  private static GameScripts.PassiveSkillData ReadPassiveSkillData(GameScripts.PassiveSkillData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new GameScripts.PassiveSkillData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.applicationTime = ReadEffectApplicationTime(value.applicationTime, source); break;
+        case 2: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.skillReference = (SolvaRexData.GameDataReference<TheWallData.Data.SkillData>)ReadGameDataReference(value.skillReference, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 3: value.valueInterval = source.ReadSingle(); break;
+        case 4: { System.Collections.Generic.List<TheWallData.Data.TeamRestrictionData> list = value.teamRestrictions ?? new System.Collections.Generic.List<TheWallData.Data.TeamRestrictionData>(); do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); list.Add(ReadTeamRestrictionData(null, source)); ProtoBuf.ProtoReader.EndSubItem(token, source); } while (source.TryReadFieldHeader(4)); value.teamRestrictions = list; break; }
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new GameScripts.PassiveSkillData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteResearchValueData(TheWallData.Data.ResearchValueData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.ResearchValueData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.ResearchValueData), obj.GetType());
+    if (obj.techName != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.techName, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.techValue, dest);
+  }
+
+  private static TheWallData.Data.ResearchValueData ReadResearchValueData(TheWallData.Data.ResearchValueData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.ResearchValueData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.techName = source.ReadString(); break;
+        case 2: value.techValue = source.ReadSingle(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.ResearchValueData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteTipsData(TheWallData.Data.TipsData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.TipsData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.TipsData), obj.GetType());
+    if (obj.tipsText != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.tipsText, dest); }
+  }
+
+  private static TheWallData.Data.TipsData ReadTipsData(TheWallData.Data.TipsData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.TipsData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.tipsText = source.ReadString(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.TipsData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteUnlockQuestEventData(TheWallData.Data.UnlockQuestEventData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.UnlockQuestEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.UnlockQuestEventData), obj.GetType());
+    if (obj.questToUnlock != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.questToUnlock, dest); WriteGameDataReference(obj.questToUnlock, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.startDate != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.startDate, dest); WriteTimeData(obj.startDate, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.fireDelay != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.fireDelay, dest); WriteTimeLength(obj.fireDelay, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.weight, dest);
+  }
+
+  private static TheWallData.Data.UnlockQuestEventData ReadUnlockQuestEventData(TheWallData.Data.UnlockQuestEventData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.UnlockQuestEventData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.questToUnlock = (SolvaRexData.GameDataReference<TheWallData.Data.QuestData>)ReadGameDataReference(value.questToUnlock, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 2: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.startDate = ReadTimeData(value.startDate, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 3: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.fireDelay = ReadTimeLength(value.fireDelay, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 4: value.weight = source.ReadSingle(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.UnlockQuestEventData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteOnlineSaveFrequencyData(TheWallData.Data.OnlineSaveFrequencyData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.OnlineSaveFrequencyData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.OnlineSaveFrequencyData), obj.GetType());
+    if (obj.storage != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.storage, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest); ProtoBuf.ProtoWriter.WriteSingle(obj.frequency, dest);
+  }
+
+  private static TheWallData.Data.OnlineSaveFrequencyData ReadOnlineSaveFrequencyData(TheWallData.Data.OnlineSaveFrequencyData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.OnlineSaveFrequencyData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.storage = source.ReadString(); break;
+        case 2: value.frequency = source.ReadSingle(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.OnlineSaveFrequencyData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteInAppBundleData(GameScripts.InAppBundleData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(GameScripts.InAppBundleData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameScripts.InAppBundleData), obj.GetType());
+    if (obj.iOSBundleID != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.iOSBundleID, dest); }
+    if (obj.AndroidBundleID != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.AndroidBundleID, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(obj.isActive, dest);
+  }
+
+  private static GameScripts.InAppBundleData ReadInAppBundleData(GameScripts.InAppBundleData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new GameScripts.InAppBundleData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.iOSBundleID = source.ReadString(); break;
+        case 2: value.AndroidBundleID = source.ReadString(); break;
+        case 3: value.isActive = source.ReadBoolean(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new GameScripts.InAppBundleData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteSpecialOfferData(TheWallData.Data.SpecialOfferData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.SpecialOfferData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.SpecialOfferData), obj.GetType());
+    if (obj.startDate != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.startDate, dest); WriteTimeData(obj.startDate, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.duration != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.duration, dest); WriteTimeLength(obj.duration, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(obj.specialPackIndex, dest);
+  }
+
+  private static TheWallData.Data.SpecialOfferData ReadSpecialOfferData(TheWallData.Data.SpecialOfferData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.SpecialOfferData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.startDate = ReadTimeData(value.startDate, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 2: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.duration = ReadTimeLength(value.duration, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 3: value.specialPackIndex = source.ReadInt32(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.SpecialOfferData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteQuizzData(TheWallData.Data.QuizzData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.QuizzData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.QuizzData), obj.GetType());
+    if (obj.question != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.question, dest); }
+    if (obj.interfaceReference != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.interfaceReference, dest); }
+    if (obj.duration != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.duration, dest); WriteTimeLength(obj.duration, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.answers != null) foreach (TheWallData.Data.QuizzAnswerData item in obj.answers) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); WriteQuizzAnswerData(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+  }
+
+  private static TheWallData.Data.QuizzData ReadQuizzData(TheWallData.Data.QuizzData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.QuizzData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.question = source.ReadString(); break;
+        case 2: value.interfaceReference = source.ReadString(); break;
+        case 3: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.duration = ReadTimeLength(value.duration, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 4: { System.Collections.Generic.List<TheWallData.Data.QuizzAnswerData> list = value.answers ?? new System.Collections.Generic.List<TheWallData.Data.QuizzAnswerData>(); do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); list.Add(ReadQuizzAnswerData(null, source)); ProtoBuf.ProtoReader.EndSubItem(token, source); } while (source.TryReadFieldHeader(4)); value.answers = list; break; }
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.QuizzData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteQuizzAnswerData(TheWallData.Data.QuizzAnswerData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.QuizzAnswerData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.QuizzAnswerData), obj.GetType());
+    if (obj.text != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.text, dest); }
+    if (obj.reward != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.reward, dest); WriteRewardData(obj.reward, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+  }
+
+  private static GameScripts.WheelGiftData ReadWheelGiftData(GameScripts.WheelGiftData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new GameScripts.WheelGiftData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.interfaceReference = source.ReadString(); break;
+        case 2: value.weight = source.ReadInt32(); break;
+        case 3: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.reward = ReadRewardData(value.reward, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new GameScripts.WheelGiftData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
+
+  private static void WriteBoatMissionData(TheWallData.Data.BoatMissionData obj, ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(TheWallData.Data.BoatMissionData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheWallData.Data.BoatMissionData), obj.GetType());
+    if (obj.description != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.description, dest); }
+    if (obj.interfaceReference != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.interfaceReference, dest); }
+    if (obj.duration != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.duration, dest); WriteTimeLength(obj.duration, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.reward != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.reward, dest); WriteLootData(obj.reward, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(obj.minStars, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(obj.minPow, dest);
+    if (obj.cost != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.cost, dest); WriteCostData(obj.cost, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+    if (obj.title != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(obj.title, dest); }
+  }
+
+  private static TheWallData.Data.BoatMissionData ReadBoatMissionData(TheWallData.Data.BoatMissionData value, ProtoBuf.ProtoReader source) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      if (value == null) { value = new TheWallData.Data.BoatMissionData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+      switch (field) {
+        case 1: value.description = source.ReadString(); break;
+        case 2: value.interfaceReference = source.ReadString(); break;
+        case 3: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.duration = ReadTimeLength(value.duration, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 4: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.reward = ReadLootData(value.reward, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 5: value.minStars = source.ReadInt32(); break;
+        case 6: value.minPow = source.ReadInt32(); break;
+        case 7: { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); value.cost = ReadCostData(value.cost, source); ProtoBuf.ProtoReader.EndSubItem(token, source); break; }
+        case 8: value.title = source.ReadString(); break;
+        default: source.SkipField(); break;
+      }
+    }
+    if (value == null) { value = new TheWallData.Data.BoatMissionData(); ProtoBuf.ProtoReader.NoteObject(value, source); }
+    return value;
+  }
 }
