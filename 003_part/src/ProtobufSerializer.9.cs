@@ -1283,4 +1283,517 @@ public sealed partial class ProtobufSerializer : TypeModel
 		return null;
 }
 
+		private static void WriteOBWElementModel(OBWElementModel obj, ProtoWriter dest)
+		{
+			if (obj is OBWContainerModel) { ProtoWriter.WriteFieldHeader(100, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWContainerModel((OBWContainerModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWReferenceModel) { ProtoWriter.WriteFieldHeader(200, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWReferenceModel((OBWReferenceModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWSkeletonModel) { ProtoWriter.WriteFieldHeader(300, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWSkeletonModel((OBWSkeletonModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWToggleModel) { ProtoWriter.WriteFieldHeader(400, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWToggleModel((OBWToggleModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else TypeModel.ThrowUnexpectedSubtype(typeof(OBWElementModel), obj.GetType());
+			if (obj.OBWBehaviors != null) foreach (OBWBehaviorModel item in obj.OBWBehaviors) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); WriteOBWBehaviorModel(item, dest); ProtoWriter.EndSubItem(token, dest); }
+			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.X, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.Y, dest);
+			if (obj.Id != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(obj.Id, dest); }
+			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.Width, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.Height, dest);
+			if (obj.Script != null) { ProtoWriter.WriteFieldHeader(7, WireType.String, dest); ProtoWriter.WriteString(obj.Script, dest); }
+			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.XRotation, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.YRotation, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.ZRotation, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.XScale, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.YScale, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.Opacity, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.TouchTolerance, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.RightMargin, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.LeftMargin, dest);
+			ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.TopMargin, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.BottomMargin, dest);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.BorderXPadding, dest);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.BorderYPadding, dest);
+			if (obj.StretchId != null) { ProtoWriter.WriteFieldHeader(21, WireType.String, dest); ProtoWriter.WriteString(obj.StretchId, dest); }
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+			switch (obj.StretchStyle) { case OBWStretch.Both: ProtoWriter.WriteInt32((int)OBWStretch.Both, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.StretchStyle); break; }
+			if (obj.Anchor != null) { ProtoWriter.WriteFieldHeader(23, WireType.String, dest); ProtoWriter.WriteString(obj.Anchor, dest); }
+			if (obj.Color != null) { ProtoWriter.WriteFieldHeader(24, WireType.String, dest); ProtoWriter.WriteString(obj.Color, dest); }
+			if (obj.Style != null) { ProtoWriter.WriteFieldHeader(25, WireType.String, dest); ProtoWriter.WriteString(obj.Style, dest); }
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.Enabled, dest);
+			ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.Visible, dest);
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.AutoScaleWithAspectRatio, dest);
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.AutoPositionWithAspectRatio, dest);
+		}
+
+		private static OBWElementModel ReadOBWElementModel(OBWElementModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				switch (field)
+				{
+					case 100: { SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWContainerModel((OBWContainerModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 200: { SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWReferenceModel((OBWReferenceModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 300: { SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWSkeletonModel((OBWSkeletonModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 400: { SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWToggleModel((OBWToggleModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					default:
+						if (value == null) TypeModel.ThrowCannotCreateInstance(typeof(OBWElementModel));
+						switch (field)
+						{
+							case 1: { List<OBWBehaviorModel> list = value.OBWBehaviors ?? new List<OBWBehaviorModel>(); do { SubItemToken token = ProtoReader.StartSubItem(source); list.Add(ReadOBWBehaviorModel(null, source)); ProtoReader.EndSubItem(token, source); } while (source.TryReadFieldHeader(1)); value.OBWBehaviors = list; break; }
+							case 2: value.X = source.ReadSingle(); break;
+							case 3: value.Y = source.ReadSingle(); break;
+							case 4: value.Id = source.ReadString(); break;
+							case 5: value.Width = source.ReadSingle(); break;
+							case 6: value.Height = source.ReadSingle(); break;
+							case 7: value.Script = source.ReadString(); break;
+							case 8: value.XRotation = source.ReadSingle(); break;
+							case 9: value.YRotation = source.ReadSingle(); break;
+							case 10: value.ZRotation = source.ReadSingle(); break;
+							case 11: value.XScale = source.ReadSingle(); break;
+							case 12: value.YScale = source.ReadSingle(); break;
+							case 13: value.Opacity = source.ReadSingle(); break;
+							case 14: value.TouchTolerance = source.ReadSingle(); break;
+							case 15: value.RightMargin = source.ReadSingle(); break;
+							case 16: value.LeftMargin = source.ReadSingle(); break;
+							case 17: value.TopMargin = source.ReadSingle(); break;
+							case 18: value.BottomMargin = source.ReadSingle(); break;
+							case 19: value.BorderXPadding = source.ReadInt32(); break;
+							case 20: value.BorderYPadding = source.ReadInt32(); break;
+							case 21: value.StretchId = source.ReadString(); break;
+							case 22: value.StretchStyle = ReadOBWStretch(value.StretchStyle, source); break;
+							case 23: value.Anchor = source.ReadString(); break;
+							case 24: value.Color = source.ReadString(); break;
+							case 25: value.Style = source.ReadString(); break;
+							case 26: value.Enabled = source.ReadBoolean(); break;
+							case 27: value.Visible = source.ReadBoolean(); break;
+							case 28: value.AutoScaleWithAspectRatio = source.ReadBoolean(); break;
+							case 29: value.AutoPositionWithAspectRatio = source.ReadBoolean(); break;
+							default: source.SkipField(); break;
+						}
+						break;
+				}
+			}
+			if (value == null) TypeModel.ThrowCannotCreateInstance(typeof(OBWElementModel));
+			return value;
+		}
+
+		private static void WriteOBWContainerModel(OBWContainerModel obj, ProtoWriter dest)
+		{
+			if (obj is OBWButtonModel) { ProtoWriter.WriteFieldHeader(100, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWButtonModel((OBWButtonModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWEditTextModel) { ProtoWriter.WriteFieldHeader(200, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWEditTextModel((OBWEditTextModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWImageModel) { ProtoWriter.WriteFieldHeader(300, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWImageModel((OBWImageModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWLabelModel) { ProtoWriter.WriteFieldHeader(400, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWLabelModel((OBWLabelModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWProgressBarModel) { ProtoWriter.WriteFieldHeader(500, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWProgressBarModel((OBWProgressBarModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWScrollAreaModel) { ProtoWriter.WriteFieldHeader(600, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWScrollAreaModel((OBWScrollAreaModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWScrollBarModel) { ProtoWriter.WriteFieldHeader(700, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWScrollBarModel((OBWScrollBarModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj is OBWSpriteModel) { ProtoWriter.WriteFieldHeader(800, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(null, dest); WriteOBWSpriteModel((OBWSpriteModel)obj, dest); ProtoWriter.EndSubItem(token, dest); }
+			else if (obj.GetType() != typeof(OBWContainerModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWContainerModel), obj.GetType());
+			if (obj.Children != null) foreach (OBWElementModel item in obj.Children) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); WriteOBWElementModel(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		}
+
+		private static OBWContainerModel ReadOBWContainerModel(OBWContainerModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				switch (field)
+				{
+					case 1: { if (value == null) { value = new OBWContainerModel(); ProtoReader.NoteObject(value, source); } List<OBWElementModel> list = value.Children ?? new List<OBWElementModel>(); do { SubItemToken token = ProtoReader.StartSubItem(source); list.Add(ReadOBWElementModel(null, source)); ProtoReader.EndSubItem(token, source); } while (source.TryReadFieldHeader(1)); value.Children = list; break; }
+					case 100: { if (value != null && value.GetType() == typeof(OBWContainerModel)) { OBWButtonModel created = new OBWButtonModel(); ProtoReader.NoteObject(created, source); value = (OBWContainerModel)ProtoReader.Merge(source, value, created); } SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWButtonModel((OBWButtonModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 200: { if (value != null && value.GetType() == typeof(OBWContainerModel)) { OBWEditTextModel created = new OBWEditTextModel(); ProtoReader.NoteObject(created, source); value = (OBWContainerModel)ProtoReader.Merge(source, value, created); } SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWEditTextModel((OBWEditTextModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 300: { if (value != null && value.GetType() == typeof(OBWContainerModel)) { OBWImageModel created = new OBWImageModel(); ProtoReader.NoteObject(created, source); value = (OBWContainerModel)ProtoReader.Merge(source, value, created); } SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWImageModel((OBWImageModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 400: { if (value != null && value.GetType() == typeof(OBWContainerModel)) { OBWLabelModel created = new OBWLabelModel(); ProtoReader.NoteObject(created, source); value = (OBWContainerModel)ProtoReader.Merge(source, value, created); } SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWLabelModel((OBWLabelModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 500: { if (value != null && value.GetType() == typeof(OBWContainerModel)) { OBWProgressBarModel created = new OBWProgressBarModel(); ProtoReader.NoteObject(created, source); value = (OBWContainerModel)ProtoReader.Merge(source, value, created); } SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWProgressBarModel((OBWProgressBarModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 600: { if (value != null && value.GetType() == typeof(OBWContainerModel)) { OBWScrollAreaModel created = new OBWScrollAreaModel(); ProtoReader.NoteObject(created, source); value = (OBWContainerModel)ProtoReader.Merge(source, value, created); } SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWScrollAreaModel((OBWScrollAreaModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 700: { if (value != null && value.GetType() == typeof(OBWContainerModel)) { OBWScrollBarModel created = new OBWScrollBarModel(); ProtoReader.NoteObject(created, source); value = (OBWContainerModel)ProtoReader.Merge(source, value, created); } SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWScrollBarModel((OBWScrollBarModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					case 800: { if (value != null && value.GetType() == typeof(OBWContainerModel)) { OBWSpriteModel created = new OBWSpriteModel(); ProtoReader.NoteObject(created, source); value = (OBWContainerModel)ProtoReader.Merge(source, value, created); } SubItemToken token = ProtoReader.StartSubItem(source); value = ReadOBWSpriteModel((OBWSpriteModel)value, source); ProtoReader.EndSubItem(token, source); break; }
+					default: if (value == null) { value = new OBWContainerModel(); ProtoReader.NoteObject(value, source); } source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWContainerModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWSpriteModel(OBWSpriteModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWSpriteModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWSpriteModel), obj.GetType());
+		}
+
+		private static OBWSpriteModel ReadOBWSpriteModel(OBWSpriteModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWSpriteModel(); ProtoReader.NoteObject(value, source); }
+				source.SkipField();
+			}
+			if (value == null) { value = new OBWSpriteModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWProgressBarModel(OBWProgressBarModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWProgressBarModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWProgressBarModel), obj.GetType());
+			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.Value, dest);
+			if (obj.ProgressionColor != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.ProgressionColor, dest); }
+		}
+
+		private static OBWProgressBarModel ReadOBWProgressBarModel(OBWProgressBarModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWProgressBarModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.Value = source.ReadSingle(); break;
+					case 2: value.ProgressionColor = source.ReadString(); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWProgressBarModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWButtonModel(OBWButtonModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWButtonModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWButtonModel), obj.GetType());
+			if (obj.Text != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.Text, dest); }
+			if (obj.TextColor != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.TextColor, dest); }
+			if (obj.FontPath != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(obj.FontPath, dest); }
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.TextSize, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			switch (obj.TextAlignment) { case OBWTextAlignment.Center: ProtoWriter.WriteInt32((int)OBWTextAlignment.Center, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.TextAlignment); break; }
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			switch (obj.Overflow) { case OBWLabelOverflow.ShrinkContent: ProtoWriter.WriteInt32((int)OBWLabelOverflow.ShrinkContent, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.Overflow); break; }
+			if (obj.TopGradientColor != null) { ProtoWriter.WriteFieldHeader(7, WireType.String, dest); ProtoWriter.WriteString(obj.TopGradientColor, dest); }
+			if (obj.BottomGradientColor != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, dest); ProtoWriter.WriteString(obj.BottomGradientColor, dest); }
+			if (obj.StrokeOrShadowColor != null) { ProtoWriter.WriteFieldHeader(9, WireType.String, dest); ProtoWriter.WriteString(obj.StrokeOrShadowColor, dest); }
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+			switch (obj.Effect) { case OBWLabelEffect.None: ProtoWriter.WriteInt32((int)OBWLabelEffect.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.Effect); break; }
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.effectX, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.effectY, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.SpaceX, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.SpaceY, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.MaxLine, dest);
+		}
+
+		private static OBWButtonModel ReadOBWButtonModel(OBWButtonModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWButtonModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.Text = source.ReadString(); break;
+					case 2: value.TextColor = source.ReadString(); break;
+					case 3: value.FontPath = source.ReadString(); break;
+					case 4: value.TextSize = source.ReadInt32(); break;
+					case 5: value.TextAlignment = ReadOBWTextAlignment(value.TextAlignment, source); break;
+					case 6: value.Overflow = ReadOBWLabelOverflow(value.Overflow, source); break;
+					case 7: value.TopGradientColor = source.ReadString(); break;
+					case 8: value.BottomGradientColor = source.ReadString(); break;
+					case 9: value.StrokeOrShadowColor = source.ReadString(); break;
+					case 10: value.Effect = ReadOBWLabelEffect(value.Effect, source); break;
+					case 11: value.effectX = source.ReadInt32(); break;
+					case 12: value.effectY = source.ReadInt32(); break;
+					case 13: value.SpaceX = source.ReadInt32(); break;
+					case 14: value.SpaceY = source.ReadInt32(); break;
+					case 15: value.MaxLine = source.ReadInt32(); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWButtonModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWEditTextModel(OBWEditTextModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWEditTextModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWEditTextModel), obj.GetType());
+			if (obj.PlaceHolder != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.PlaceHolder, dest); }
+			if (obj.Text != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.Text, dest); }
+			if (obj.TextColor != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(obj.TextColor, dest); }
+			if (obj.FontPath != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(obj.FontPath, dest); }
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.TextSize, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			switch (obj.TextAlignment) { case OBWTextAlignment.Center: ProtoWriter.WriteInt32((int)OBWTextAlignment.Center, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.TextAlignment); break; }
+			if (obj.TopGradientColor != null) { ProtoWriter.WriteFieldHeader(7, WireType.String, dest); ProtoWriter.WriteString(obj.TopGradientColor, dest); }
+			if (obj.BottomGradientColor != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, dest); ProtoWriter.WriteString(obj.BottomGradientColor, dest); }
+			if (obj.StrokeOrShadowColor != null) { ProtoWriter.WriteFieldHeader(9, WireType.String, dest); ProtoWriter.WriteString(obj.StrokeOrShadowColor, dest); }
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+			switch (obj.Effect) { case OBWLabelEffect.None: ProtoWriter.WriteInt32((int)OBWLabelEffect.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.Effect); break; }
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.effectX, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.effectY, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+			switch (obj.InputType) { case OBWInputType.None: ProtoWriter.WriteInt32((int)OBWInputType.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.InputType); break; }
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+			switch (obj.KeyboardType) { case OBWKeyboardType.None: ProtoWriter.WriteInt32((int)OBWKeyboardType.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.KeyboardType); break; }
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+			switch (obj.ValidationType) { case OBWValidationType.None: ProtoWriter.WriteInt32((int)OBWValidationType.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.ValidationType); break; }
+			if (obj.PlaceHolderColor != null) { ProtoWriter.WriteFieldHeader(16, WireType.String, dest); ProtoWriter.WriteString(obj.PlaceHolderColor, dest); }
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.MaxLine, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.MaxCharacters, dest);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+			switch (obj.KeyboardButton) { case OBWKeyboardButton.None: ProtoWriter.WriteInt32((int)OBWKeyboardButton.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.KeyboardButton); break; }
+		}
+
+		private static OBWEditTextModel ReadOBWEditTextModel(OBWEditTextModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWEditTextModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.PlaceHolder = source.ReadString(); break;
+					case 2: value.Text = source.ReadString(); break;
+					case 3: value.TextColor = source.ReadString(); break;
+					case 4: value.FontPath = source.ReadString(); break;
+					case 5: value.TextSize = source.ReadInt32(); break;
+					case 6: value.TextAlignment = ReadOBWTextAlignment(value.TextAlignment, source); break;
+					case 7: value.TopGradientColor = source.ReadString(); break;
+					case 8: value.BottomGradientColor = source.ReadString(); break;
+					case 9: value.StrokeOrShadowColor = source.ReadString(); break;
+					case 10: value.Effect = ReadOBWLabelEffect(value.Effect, source); break;
+					case 11: value.effectX = source.ReadInt32(); break;
+					case 12: value.effectY = source.ReadInt32(); break;
+					case 13: value.InputType = ReadOBWInputType(value.InputType, source); break;
+					case 14: value.KeyboardType = ReadOBWKeyboardType(value.KeyboardType, source); break;
+					case 15: value.ValidationType = ReadOBWValidationType(value.ValidationType, source); break;
+					case 16: value.PlaceHolderColor = source.ReadString(); break;
+					case 17: value.MaxLine = source.ReadInt32(); break;
+					case 18: value.MaxCharacters = source.ReadInt32(); break;
+					case 19: value.KeyboardButton = ReadOBWKeyboardButton(value.KeyboardButton, source); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWEditTextModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWImageModel(OBWImageModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWImageModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWImageModel), obj.GetType());
+			if (obj.Uri != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.Uri, dest); }
+			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.UVRectX, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.UVRectY, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.UVRectWidth, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.UVRectHeight, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.PixelPefect, dest);
+		}
+
+		private static OBWImageModel ReadOBWImageModel(OBWImageModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWImageModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.Uri = source.ReadString(); break;
+					case 2: value.UVRectX = source.ReadSingle(); break;
+					case 3: value.UVRectY = source.ReadSingle(); break;
+					case 4: value.UVRectWidth = source.ReadSingle(); break;
+					case 5: value.UVRectHeight = source.ReadSingle(); break;
+					case 6: value.PixelPefect = source.ReadBoolean(); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWImageModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWLabelModel(OBWLabelModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWLabelModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWLabelModel), obj.GetType());
+			if (obj.Text != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.Text, dest); }
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.TextSize, dest);
+			if (obj.FontPath != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(obj.FontPath, dest); }
+			if (obj.TextColor != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(obj.TextColor, dest); }
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			switch (obj.TextAlignment) { case OBWTextAlignment.Center: ProtoWriter.WriteInt32((int)OBWTextAlignment.Center, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.TextAlignment); break; }
+			if (obj.TopGradientColor != null) { ProtoWriter.WriteFieldHeader(6, WireType.String, dest); ProtoWriter.WriteString(obj.TopGradientColor, dest); }
+			if (obj.BottomGradientColor != null) { ProtoWriter.WriteFieldHeader(7, WireType.String, dest); ProtoWriter.WriteString(obj.BottomGradientColor, dest); }
+			if (obj.StrokeOrShadowColor != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, dest); ProtoWriter.WriteString(obj.StrokeOrShadowColor, dest); }
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+			switch (obj.Effect) { case OBWLabelEffect.None: ProtoWriter.WriteInt32((int)OBWLabelEffect.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.Effect); break; }
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+			switch (obj.VerticalAlign) { case OBWLabelVerticalAlign.None: ProtoWriter.WriteInt32((int)OBWLabelVerticalAlign.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.VerticalAlign); break; }
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+			switch (obj.Overflow) { case OBWLabelOverflow.ShrinkContent: ProtoWriter.WriteInt32((int)OBWLabelOverflow.ShrinkContent, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.Overflow); break; }
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.effectX, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.effectY, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.SpaceX, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.SpaceY, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.MaxLine, dest);
+		}
+
+		private static OBWLabelModel ReadOBWLabelModel(OBWLabelModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWLabelModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.Text = source.ReadString(); break;
+					case 2: value.TextSize = source.ReadInt32(); break;
+					case 3: value.FontPath = source.ReadString(); break;
+					case 4: value.TextColor = source.ReadString(); break;
+					case 5: value.TextAlignment = ReadOBWTextAlignment(value.TextAlignment, source); break;
+					case 6: value.TopGradientColor = source.ReadString(); break;
+					case 7: value.BottomGradientColor = source.ReadString(); break;
+					case 8: value.StrokeOrShadowColor = source.ReadString(); break;
+					case 9: value.Effect = ReadOBWLabelEffect(value.Effect, source); break;
+					case 10: value.VerticalAlign = ReadOBWLabelVerticalAlign(value.VerticalAlign, source); break;
+					case 11: value.Overflow = ReadOBWLabelOverflow(value.Overflow, source); break;
+					case 12: value.effectX = source.ReadInt32(); break;
+					case 13: value.effectY = source.ReadInt32(); break;
+					case 14: value.SpaceX = source.ReadInt32(); break;
+					case 15: value.SpaceY = source.ReadInt32(); break;
+					case 16: value.MaxLine = source.ReadInt32(); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWLabelModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWScrollAreaModel(OBWScrollAreaModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWScrollAreaModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWScrollAreaModel), obj.GetType());
+			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.SoftnessX, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.SoftnessY, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.ContentOffsetX, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.ContentOffsetY, dest);
+			if (obj.ScrollHorizontalId != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(obj.ScrollHorizontalId, dest); }
+			if (obj.ScrollVerticalId != null) { ProtoWriter.WriteFieldHeader(6, WireType.String, dest); ProtoWriter.WriteString(obj.ScrollVerticalId, dest); }
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+			switch (obj.ScrollMovement) { case OBWScrollMovement.None: ProtoWriter.WriteInt32((int)OBWScrollMovement.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.ScrollMovement); break; }
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.InfiniteScroll, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.DisableDragIfFits, dest);
+			ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.UseOptimisation, dest);
+		}
+
+		private static OBWScrollAreaModel ReadOBWScrollAreaModel(OBWScrollAreaModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWScrollAreaModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.SoftnessX = source.ReadSingle(); break;
+					case 2: value.SoftnessY = source.ReadSingle(); break;
+					case 3: value.ContentOffsetX = source.ReadSingle(); break;
+					case 4: value.ContentOffsetY = source.ReadSingle(); break;
+					case 5: value.ScrollHorizontalId = source.ReadString(); break;
+					case 6: value.ScrollVerticalId = source.ReadString(); break;
+					case 7: value.ScrollMovement = ReadOBWScrollMovement(value.ScrollMovement, source); break;
+					case 8: value.InfiniteScroll = source.ReadBoolean(); break;
+					case 9: value.DisableDragIfFits = source.ReadBoolean(); break;
+					case 50: value.UseOptimisation = source.ReadBoolean(); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWScrollAreaModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWScrollBarModel(OBWScrollBarModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWScrollBarModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWScrollBarModel), obj.GetType());
+			if (obj.ScrollIndicatorColor != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.ScrollIndicatorColor, dest); }
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			switch (obj.Direction) { case OBWScrollBarDirection.None: ProtoWriter.WriteInt32((int)OBWScrollBarDirection.None, dest); break; default: ProtoWriter.ThrowEnumException(dest, obj.Direction); break; }
+		}
+
+		private static OBWScrollBarModel ReadOBWScrollBarModel(OBWScrollBarModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWScrollBarModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.ScrollIndicatorColor = source.ReadString(); break;
+					case 2: value.Direction = ReadOBWScrollBarDirection(value.Direction, source); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWScrollBarModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWSkeletonModel(OBWSkeletonModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWSkeletonModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWSkeletonModel), obj.GetType());
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.Loop, dest);
+			if (obj.TexturePath != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.TexturePath, dest); }
+			if (obj.AtlasPath != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(obj.AtlasPath, dest); }
+			if (obj.JsonPath != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(obj.JsonPath, dest); }
+			if (obj.AnimationName != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(obj.AnimationName, dest); }
+			ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest); ProtoWriter.WriteSingle(obj.Scale, dest);
+		}
+
+		private static OBWSkeletonModel ReadOBWSkeletonModel(OBWSkeletonModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWSkeletonModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.Loop = source.ReadBoolean(); break;
+					case 2: value.TexturePath = source.ReadString(); break;
+					case 3: value.AtlasPath = source.ReadString(); break;
+					case 4: value.JsonPath = source.ReadString(); break;
+					case 5: value.AnimationName = source.ReadString(); break;
+					case 6: value.Scale = source.ReadSingle(); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWSkeletonModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWReferenceModel(OBWReferenceModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWReferenceModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWReferenceModel), obj.GetType());
+			if (obj.WindowId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.WindowId, dest); }
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.AllowResize, dest);
+		}
+
+		private static OBWReferenceModel ReadOBWReferenceModel(OBWReferenceModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWReferenceModel(); ProtoReader.NoteObject(value, source); }
+				switch (field)
+				{
+					case 1: value.WindowId = source.ReadString(); break;
+					case 2: value.AllowResize = source.ReadBoolean(); break;
+					default: source.SkipField(); break;
+				}
+			}
+			if (value == null) { value = new OBWReferenceModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
+
+		private static void WriteOBWToggleModel(OBWToggleModel obj, ProtoWriter dest)
+		{
+			if (obj.GetType() != typeof(OBWToggleModel)) TypeModel.ThrowUnexpectedSubtype(typeof(OBWToggleModel), obj.GetType());
+		}
+
+		private static OBWToggleModel ReadOBWToggleModel(OBWToggleModel value, ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null) { value = new OBWToggleModel(); ProtoReader.NoteObject(value, source); }
+				source.SkipField();
+			}
+			if (value == null) { value = new OBWToggleModel(); ProtoReader.NoteObject(value, source); }
+			return value;
+		}
 }
