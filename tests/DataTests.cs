@@ -36,6 +36,10 @@ namespace Tests
             Assert.Null(new GameDataReference<HeroData> { ID = "data-city" }.Resolve());
             city.ID = "data-city-2";
             Assert.Null(island.cities[0].Resolve());
+            var skill = new SkillDataReference { ID = "data-skill" };
+            Assert.Same(skill, new GameDataReference<SkillData> { ID = "data-skill" }.Resolve());
+            skill.ID = "data-skill-2";
+            Assert.Null(new GameDataReference<SkillData> { ID = "data-skill" }.Resolve());
         }
 
         [Fact]

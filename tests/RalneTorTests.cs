@@ -26,6 +26,12 @@ namespace Tests
         }
 
         [Fact]
+        public void FindsDotNetTypeWhoseAssemblyIsNotLoadedYet()
+        {
+            Assert.Equal("a&lt;b", Run("function f() { return System.Text.Encodings.Web.HtmlEncoder.Default.Encode(\"a<b\"); }", "f"));
+        }
+
+        [Fact]
         public void IfElseIfTakesEachBranchAndBareReturnGivesNull()
         {
             var sign = new RalneTorProgram(

@@ -217,6 +217,23 @@ namespace RalneTor
             foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
                 if ((type = assembly.GetType(name)) != null)
                     return type;
+            // Not loaded yet: the assemblies that the loaded ones reference, and those named by a leading part of the name.
+            var candidates = new List<System.Reflection.AssemblyName>();
+            foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                candidates.AddRange(assembly.GetReferencedAssemblies());
+            for (int end = name.Length; end > 0; end = name.LastIndexOf('.', end - 1))
+                candidates.Add(new System.Reflection.AssemblyName(name.Substring(0, end)));
+            foreach (System.Reflection.AssemblyName candidate in candidates)
+            {
+                try
+                {
+                    if ((type = System.Reflection.Assembly.Load(candidate).GetType(name)) != null)
+                        return type;
+                }
+                catch (System.IO.IOException)
+                {
+                }
+            }
             return null;
         }
 

@@ -7,12 +7,13 @@ namespace SolvaRexData
 {
     /// <summary>
     /// Base of all game data. Data is known by its type and ID as soon as it gets its ID, whether
-    /// built in code or loaded, so that references to it resolve.
+    /// built in code or loaded, so that references to it resolve. It is filed under its own type and
+    /// each base type up to GameData, so that a reference to any of them finds it.
     /// </summary>
     [ProtoContract]
     public class GameData : ProxyWrapper
     {
-        static readonly Dictionary<KeyValuePair<Type, string>, GameData> loaded = new Dictionary<KeyValuePair<Type, string>, GameData>();
+        static readonly Dictionary<(Type, string), GameData> loaded = new Dictionary<(Type, string), GameData>();
         string id;
 
         public GameData() : base(Type.EmptyTypes, null)
@@ -31,12 +32,15 @@ namespace SolvaRexData
             {
                 lock (loaded)
                 {
-                    GameData previous;
-                    if (id != null && loaded.TryGetValue(new KeyValuePair<Type, string>(GetType(), id), out previous) && previous == this)
-                        loaded.Remove(new KeyValuePair<Type, string>(GetType(), id));
+                    for (Type type = GetType(); type != typeof(GameData).BaseType; type = type.BaseType)
+                    {
+                        GameData previous;
+                        if (id != null && loaded.TryGetValue((type, id), out previous) && previous == this)
+                            loaded.Remove((type, id));
+                        if (value != null)
+                            loaded[(type, value)] = this;
+                    }
                     id = value;
-                    if (id != null)
-                        loaded[new KeyValuePair<Type, string>(GetType(), id)] = this;
                 }
             }
         }
@@ -45,7 +49,7 @@ namespace SolvaRexData
         {
             GameData data;
             lock (loaded)
-                return id != null && loaded.TryGetValue(new KeyValuePair<Type, string>(typeof(T), id), out data) ? (T)data : null;
+                return id != null && loaded.TryGetValue((typeof(T), id), out data) ? (T)data : null;
         }
     }
 }
