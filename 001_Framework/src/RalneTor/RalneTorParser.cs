@@ -7,6 +7,12 @@ namespace RalneTor
     internal sealed class RalneTorParser
     {
         static readonly HashSet<string> keywords = new HashSet<string> { "function", "return", "if", "else", "null" };
+        /// <summary>
+        /// Loaded assemblies whose references have been gathered, and the assembly names tried: once loaded an assembly
+        /// is among the loaded ones, and a failed load fails again.
+        /// </summary>
+        static readonly HashSet<System.Reflection.Assembly> sweptAssemblies = new HashSet<System.Reflection.Assembly>();
+        static readonly HashSet<string> triedAssemblies = new HashSet<string>();
         static readonly string[][] levels = { new[] { "||" }, new[] { "&&" }, new[] { "==", "!=" }, new[] { "<", ">", "<=", ">=" }, new[] { "+", "-" }, new[] { "*", "/" } };
 
         readonly List<RalneTorToken> _tokens;
@@ -211,30 +217,50 @@ namespace RalneTor
 
         static Type FindType(string name)
         {
-            Type type = Type.GetType(name);
-            if (type != null)
-                return type;
+            Type type = Type.GetType(name) ?? FindLoadedType(name);
+            if (type == null)
+            {
+                LoadAssembliesThatMayHold(name);
+                type = FindLoadedType(name);
+            }
+            return type;
+        }
+
+        static Type FindLoadedType(string name)
+        {
+            Type type;
             foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
                 if ((type = assembly.GetType(name)) != null)
                     return type;
-            // Not loaded yet: the assemblies that the loaded ones reference, and those named by a leading part of the name.
-            var candidates = new List<System.Reflection.AssemblyName>();
-            foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
-                candidates.AddRange(assembly.GetReferencedAssemblies());
-            for (int end = name.Length; end > 0; end = name.LastIndexOf('.', end - 1))
-                candidates.Add(new System.Reflection.AssemblyName(name.Substring(0, end)));
-            foreach (System.Reflection.AssemblyName candidate in candidates)
+            return null;
+        }
+
+        /// <summary>
+        /// Loads the assemblies that the loaded ones reference, and those named by a leading part of the name, each once.
+        /// </summary>
+        static void LoadAssembliesThatMayHold(string name)
+        {
+            lock (sweptAssemblies)
             {
-                try
+                var candidates = new List<System.Reflection.AssemblyName>();
+                foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                    if (sweptAssemblies.Add(assembly))
+                        candidates.AddRange(assembly.GetReferencedAssemblies());
+                for (int end = name.Length; end > 0; end = name.LastIndexOf('.', end - 1))
+                    candidates.Add(new System.Reflection.AssemblyName(name.Substring(0, end)));
+                foreach (System.Reflection.AssemblyName candidate in candidates)
                 {
-                    if ((type = System.Reflection.Assembly.Load(candidate).GetType(name)) != null)
-                        return type;
-                }
-                catch (System.IO.IOException)
-                {
+                    if (!triedAssemblies.Add(candidate.FullName))
+                        continue;
+                    try
+                    {
+                        System.Reflection.Assembly.Load(candidate);
+                    }
+                    catch (System.IO.IOException)
+                    {
+                    }
                 }
             }
-            return null;
         }
 
         RalneTorToken Peek(int offset = 0)
