@@ -49,6 +49,7 @@ namespace Tests
             var group = new DungeonGroup { dungeons = new List<BattleSequenceData> { new BattleSequenceData { ID = "data-other" }, first, new BattleSequenceData { ID = "data-dup" } } };
             Assert.Same(first, group.GetSequenceById("data-dup"));
             Assert.Null(group.GetSequenceById("data-none"));
+            Assert.Null(((DungeonGroup)new ProtobufSerializer().DeepClone(new DungeonGroup { dungeons = new List<BattleSequenceData>() })).GetSequenceById("data-dup"));
             var gacha = new GachaData { packs = new List<GachaPackData> { new GachaPackData { cost = new CostData { trackingEventID = "t1" } } } };
             Assert.Same(gacha.packs[0], gacha.GetGachaPack("t1"));
             Assert.Null(gacha.GetGachaPack("t2"));

@@ -90,6 +90,19 @@ namespace Tests
         }
 
         [Fact]
+        public void DefinitionSubtypeKeepsItsTypeAndBaseFieldsThroughRuntimeTypeModelToo()
+        {
+            var beast = new BeastDefinitionData { name = "Wolf", rarity = 3, flyingHeight = 2 };
+            var runtime = RuntimeTypeModel.Create();
+            var unit = (ArmyUnitData)runtime.DeepClone(new ArmyUnitData { definition = beast });
+            Assert.Equal("Wolf", unit.definition.name);
+            Assert.Equal(2f, ((BeastDefinitionData)unit.definition).flyingHeight);
+            var back = (BeastDefinitionData)runtime.Deserialize(new MemoryStream(Save(beast)), null, typeof(BasicDefinitionData));
+            Assert.Equal(3, back.rarity);
+            Assert.Equal("Wolf", back.name);
+        }
+
+        [Fact]
         public void UnknownFieldIsSkipped()
         {
             var bytes = new List<byte>(Save(new ChatData { senderName = "Ann", text = "hi" }));

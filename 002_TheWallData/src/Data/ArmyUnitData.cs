@@ -34,6 +34,7 @@ namespace TheWallData.Data
     /// field order.
     /// </summary>
     [ProtoContract]
+    [ProtoInclude(100, typeof(ArmyUnitDefinitionData))]
     public class BasicDefinitionData {
 
         [ProtoMember(1)]
@@ -60,10 +61,13 @@ namespace TheWallData.Data
 
 
     /// <summary>
-    /// Subclass tags 1 to 9 restart from 1; with protobuf-net inheritance this only works if the
-    /// base type declares this subtype through ProtoInclude.
+    /// Subclass tags 1 to 9 restart from 1; with protobuf-net inheritance this works because the
+    /// base type declares this subtype through ProtoInclude, as this one declares its own.
     /// </summary>
     [ProtoContract]
+    [ProtoInclude(200, typeof(HeroDefinitionData))]
+    [ProtoInclude(300, typeof(BeastDefinitionData))]
+    [ProtoInclude(400, typeof(LegionDefinitionData))]
     public class ArmyUnitDefinitionData : BasicDefinitionData {
 
         [ProtoMember(1)]

@@ -56,9 +56,8 @@ namespace TheWallData.Data
         public int GetPowForLevel(float percentage, float hpIv, float actionIv) {
             int result = 0;
             result += hpInterval.GetInterpolatedValue(percentage, hpInterpolation, hpIv);
-            // Uses hpInterpolation for the action curve as well, not actionInterpolation. The cast
-            // truncates before multiplying, so action 7.9 adds 35.
-            result += (int)actionInterval.GetInterpolatedValue(percentage, hpInterpolation, actionIv) * 5;
+            // The cast truncates before multiplying, so action 7.9 adds 35.
+            result += (int)actionInterval.GetInterpolatedValue(percentage, actionInterpolation, actionIv) * 5;
             // Zero or negative powFactor leaves the raw sum unscaled.
             if (powFactor>0)
                 result = Mathf.RoundToInt(result * powFactor);

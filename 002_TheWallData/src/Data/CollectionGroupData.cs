@@ -27,8 +27,8 @@ namespace TheWallData.Data
 		/// </summary>
 		public CollectionLineData GetDataByID(string id)
 		{
-			// Throws NullReferenceException if lines was never filled, for example when it was
-			// empty on serialization.
+			if (this.lines == null)
+				return null;
 			foreach (CollectionLineData line in this.lines) {
 				if (line.ID == id)
 					return line;

@@ -59,6 +59,8 @@ namespace TheWallData.Data
 		/// </summary>
 		public CollectionItemData GetDataByID(string id)
 		{
+			if (this.items == null)
+				return (null);
 			foreach (CollectionItemData eachItem in this.items)
 			{
 				if (eachItem.ID == id)

@@ -30,6 +30,8 @@ namespace TheWallData.Data
 		/// </summary>
 		public CollectionGroupData GetDataByID(string id)
 		{
+			if (collectionGroups == null)
+				return (null);
 			foreach (CollectionGroupData data in collectionGroups)
 			{
 				if (data.ID == id)

@@ -39,6 +39,8 @@ namespace TheWallData.Data
 		/// </summary>
 		public BattleSequenceData GetSequenceById (string id)
 		{
+			if (dungeons == null)
+				return null;
 			for (int i = 0; i < dungeons.Count; i++) {	
 				if (dungeons [i].ID == id)
 					return dungeons [i];
